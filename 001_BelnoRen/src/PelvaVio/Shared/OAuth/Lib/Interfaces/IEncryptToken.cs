@@ -1,0 +1,9 @@
+using BelnoRen.OAuth.Interfaces;
+
+namespace PelvaVio.Shared.OAuth.Lib.Interfaces
+{
+    public interface IEncryptToken
+    {
+        string Generate(AESCrypto crypto);
+    }
+}
