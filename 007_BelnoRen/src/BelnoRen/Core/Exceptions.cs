@@ -95,4 +95,12 @@ namespace BelnoRen.Core
         internal static SVException Create(string message) { return new SV_DiskSpaceLimitExceededException(message); }
         internal static int StaticErrorCode { get { return ErrorCodes.DiskSpaceLimitExceededException; } }
     }
+
+    [Serializable()]
+    public class SV_GeneralFailure : SVException
+    {
+        private SV_GeneralFailure(string message) : base(StaticErrorCode, message) { }
+        internal static SVException Create(string message) { return new SV_GeneralFailure(message); }
+        internal static int StaticErrorCode { get { return ErrorCodes.GeneralFailure; } }
+    }
 }
