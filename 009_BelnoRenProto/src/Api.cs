@@ -88,6 +88,13 @@ namespace BelnoRen.Proto {
     /// assuming contiguous values breaks here.
     /// </summary>
     EntityNodeType = 50,
+    Account = AccountNodeType,
+    Vault = VaultNodeType,
+    Folder = FolderNodeType,
+    File = FileNodeType,
+    RootFolder = RootNodeType,
+    Loop = 51,
+    Partition = 52,
   }
 
   [global::System.CodeDom.Compiler.GeneratedCode("ProtoGen", "2.4.1.473")]
@@ -146,6 +153,8 @@ namespace BelnoRen.Proto {
     If_SameApplicationObject_Replace_Else_Fail = 3,
     If_SameApplicationObject_Replace_Else_AutoCorrect = 4,
     ReplaceMaintainVersionHistory = 5,
+    REPLACE = Replace,
+    CONFLICT = Fail,
   }
 
   [global::System.CodeDom.Compiler.GeneratedCode("ProtoGen", "2.4.1.473")]

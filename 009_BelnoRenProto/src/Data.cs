@@ -69,6 +69,9 @@ namespace BelnoRen.Proto {
     NATIVE = 0,
     JSON = 1,
     XML = 2,
+    Pb = NATIVE,
+    Json = JSON,
+    Xml = XML,
   }
 
   #endregion

@@ -1,5 +1,4 @@
 using System.Text;
-using BelnoRen.Proto.Generated;
 
 namespace BelnoRen.Proto
 {

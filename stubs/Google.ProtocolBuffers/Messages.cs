@@ -1,0 +1,94 @@
+// Stand-in for protobuf-csharp-port (Google.ProtocolBuffers 2.4.1): message and builder interfaces and the generated-code bases.
+using System.IO;
+
+namespace Google.ProtocolBuffers
+{
+    public interface IMessageLite
+    {
+        void WriteTo(ICodedOutputStream output);
+        byte[] ToByteArray();
+        IBuilderLite WeakCreateBuilderForType();
+    }
+
+    public interface IMessage : IMessageLite
+    {
+    }
+
+    public interface IBuilderLite
+    {
+        IMessageLite WeakBuild();
+        IMessageLite WeakBuildPartial();
+        IBuilderLite WeakMergeFrom(ICodedInputStream input);
+    }
+
+    public interface IBuilder : IBuilderLite
+    {
+    }
+
+    /// <summary>
+    /// A generated message writes itself field by field (WriteTo); equality compares the protobuf encodings.
+    /// </summary>
+    public abstract class GeneratedMessage<TMessage, TBuilder> : IMessage
+        where TMessage : GeneratedMessage<TMessage, TBuilder>
+        where TBuilder : GeneratedBuilder<TMessage, TBuilder>, new()
+    {
+        public abstract TMessage DefaultInstanceForType { get; }
+        protected abstract TMessage ThisMessage { get; }
+        public abstract void WriteTo(ICodedOutputStream output);
+        public abstract TBuilder ToBuilder();
+        public abstract TBuilder CreateBuilderForType();
+
+        public IBuilderLite WeakCreateBuilderForType() { return CreateBuilderForType(); }
+
+        public byte[] ToByteArray()
+        {
+            var stream = new MemoryStream();
+            var output = CodedOutputStream.CreateInstance(stream);
+            WriteTo(output);
+            output.Flush();
+            return stream.ToArray();
+        }
+
+        public override bool Equals(object obj)
+        {
+            var other = obj as TMessage;
+            return other != null && System.Linq.Enumerable.SequenceEqual(ToByteArray(), other.ToByteArray());
+        }
+
+        public override int GetHashCode()
+        {
+            int hash = typeof(TMessage).GetHashCode();
+            foreach (byte b in ToByteArray())
+                hash = hash * 31 + b;
+            return hash;
+        }
+    }
+
+    public abstract class GeneratedBuilder<TMessage, TBuilder> : IBuilder
+        where TMessage : GeneratedMessage<TMessage, TBuilder>
+        where TBuilder : GeneratedBuilder<TMessage, TBuilder>, new()
+    {
+        protected abstract TBuilder ThisBuilder { get; }
+        protected abstract TMessage MessageBeingBuilt { get; }
+        public abstract TMessage DefaultInstanceForType { get; }
+        public abstract TBuilder Clear();
+        public abstract TMessage BuildPartial();
+        public abstract TBuilder MergeFrom(TMessage other);
+        public abstract TBuilder MergeFrom(ICodedInputStream input);
+
+        /// <summary>No field is required, so Build never fails.</summary>
+        public virtual TMessage Build() { return BuildPartial(); }
+
+        public virtual TBuilder MergeFrom(IMessage other)
+        {
+            var message = other as TMessage;
+            if (message == null)
+                throw new System.ArgumentException("Cannot merge a " + other.GetType().Name + " into a " + typeof(TMessage).Name);
+            return MergeFrom(message);
+        }
+
+        public IMessageLite WeakBuild() { return Build(); }
+        public IMessageLite WeakBuildPartial() { return BuildPartial(); }
+        public IBuilderLite WeakMergeFrom(ICodedInputStream input) { return MergeFrom(input); }
+    }
+}
