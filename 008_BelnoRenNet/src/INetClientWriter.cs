@@ -10,7 +10,8 @@ namespace BelnoRen.Net
     public enum UploadStyle
     {
         MultipartMixed,
-        MultipartFormData
+        MultipartFormData,
+        Unknown
     }
 
     /// <summary>

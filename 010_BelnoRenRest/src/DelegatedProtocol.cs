@@ -284,6 +284,28 @@ namespace BelnoRen.Rest {
             return ctx.ReadPayload<NodeResponse>();
         }
 
+        /// <summary>
+        /// The state reported with 100% once the bytes are sent, while the answer is awaited.
+        /// </summary>
+        public const string UploadFinishedMessage = "Verifying upload...";
+
+        public NodeResponse PostFile(AbsolutePath parentPath, UploadFileRequest request, Stream stream, long fileSize, int timeout, System.ComponentModel.BackgroundWorker worker) {
+            var client = new NetWebClient(new WebRequestInfo(RootUri, UserEmail, Token, Accept, Encoding, PusherSocket, LockToken) {
+                RequestTimeout = UserCfg.RequestTimeout,
+                ResponseTimeout = timeout
+            });
+            var ctx = client.Open(parentPath.ToString(), HttpMethods.POST.ToString(), null);
+            ctx.WritePayload(request, stream, UploadStyle.MultipartMixed, sent => {
+                if(worker?.CancellationPending == true)
+                    throw new SV_UserAbortedOperation();
+                if(worker?.WorkerReportsProgress == true)
+                    worker.ReportProgress(fileSize > 0 ? (int)Math.Min(100, sent * 100 / fileSize) : 100);
+            });
+            if(worker?.WorkerReportsProgress == true)
+                worker.ReportProgress(100, UploadFinishedMessage);
+            return ctx.ReadPayload<NodeResponse>();
+        }
+
         public void DeleteFile(AbsolutePath path) {
             var ctx = Client.Open(path.ToString(), HttpMethods.DELETE.ToString(), null);
             ctx.ReadPayload<DeleteFileResponse>();

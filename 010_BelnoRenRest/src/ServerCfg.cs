@@ -9,7 +9,7 @@ namespace BelnoRen.Rest
     public class ServerCfgBase
     {
         public ServerCfgBase()
-            : this(new Uri(@"https://rest.docstore.example"))
+            : this(new Uri(System.Configuration.ConfigurationManager.AppSettings["RestServer"] ?? @"https://rest.docstore.example"))
         {
         }
 
@@ -73,6 +73,44 @@ namespace BelnoRen.Rest
         {
             ClientId = clientId;
             AccessToken = accessToken;
+        }
+    }
+
+    public class ServerCfg : ServerCfgBase
+    {
+        public string ClientId { get; private set; }
+        public Core.RSAPrivateKey2 PrivateKey { get; private set; }
+
+        public ServerCfg(string clientId, Core.RSAPrivateKey2 privateKey)
+        {
+            ClientId = clientId;
+            PrivateKey = privateKey;
+        }
+    }
+
+    public class UserCfg : ServerCfgBase
+    {
+        public string UserName { get; private set; }
+        public string AccessToken { get; private set; }
+        public string UserId { get; private set; }
+
+        public UserCfg(string userEmail, DelegationTokenResponse resp, ClientCfg cfg)
+            : base(cfg)
+        {
+            UserName = userEmail;
+            AccessToken = resp.Message.Token;
+            UserId = resp.Message.UserId;
+        }
+    }
+
+    public class PublicClientCfg : ServerCfgBase
+    {
+        public string ClientId { get; private set; }
+
+        public PublicClientCfg(Uri rootUri, string clientId)
+            : base(rootUri)
+        {
+            ClientId = clientId;
         }
     }
 }

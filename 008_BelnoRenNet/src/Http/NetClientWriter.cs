@@ -87,7 +87,7 @@ namespace BelnoRen.Net.Http
         /// </summary>
         public void WritePayload(IMessage payload, Stream stream, UploadStyle style, Action<long> progress)
         {
-            Writer.ContentType = new MediaType(style == UploadStyle.MultipartMixed ?
+            Writer.ContentType = new MediaType(style != UploadStyle.MultipartFormData ?
                 MimeTypes.MultipartMixed :
                 MimeTypes.MultipartFormData);
 
