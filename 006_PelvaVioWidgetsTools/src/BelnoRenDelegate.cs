@@ -17,6 +17,7 @@ namespace PelvaVio.Widgets.Tools
     {
         private const string DefaultFileDescripton = "{0} uploaded file {1} to folder {2}";
         private const string VaultUsersGroup = "Users";
+        public static readonly string uploadFinishedMessage = DelegatedProtocol.UploadFinishedMessage;
 
         private string userEmailAddress;
         public string UserEmail
@@ -40,6 +41,7 @@ namespace PelvaVio.Widgets.Tools
             this.IsAuthenticated = false;
             this.usingBetaServer = useBetaServer;
             string restServer = this.usingBetaServer ? "https://beta-rest.belnoren.com" : "https://rest.belnoren.com";
+            restServer = System.Configuration.ConfigurationManager.AppSettings[this.usingBetaServer ? "BetaRestServer" : "RestServer"] ?? restServer;
             PublicClientCfg pcConfig = new PublicClientCfg(new Uri(restServer), clientIdString);
             this.pcProtocol = new PublicClientProtocol(pcConfig);
             this.clientId = clientIdString;

@@ -32,7 +32,7 @@ namespace PelvaVio.Widgets.Tools
         /// <summary>
         /// customValue may be null to record the event without a numeric value.
         /// </summary>
-        public static void EventTrack(String groupID, String eventID, double? customValue)
+        public static void EventTrack(String groupID, String eventID, double? customValue = null)
         {
             if (SVAppTrackerConfig._mode != SVAppTrackerConfig.PrivacyMode.DisableTracking)
             {
