@@ -38,7 +38,7 @@ namespace PelvaVio.Widgets.Forms
 			// The link is inserted four characters before the end of the text up to "see ", so it
 			// lands inside the message. The link text must stay equal to linkText or the click
 			// handler will ignore it.
-			richTextBox1.InsertLink(linkText, hyperlink, newText.Length-4);
+			richTextBox1.InsertLink(linkText, hyperlink, richTextBox1.TextLength-restOfMessage.Replace(Environment.NewLine, "\n").Length);
 
 			//Fix window size on systems with high DPI
 			using(Graphics g=CreateGraphics()) {
@@ -65,7 +65,7 @@ namespace PelvaVio.Widgets.Forms
 		private void richTextBox1_LinkClicked(object sender, LinkClickedEventArgs e) {
 			// Only the inbox link opens the help page. Any other link text in the box is ignored.
 			if(String.Equals(e.LinkText, linkText, StringComparison.CurrentCultureIgnoreCase)) {
-				Process.Start(hyperlink);
+				try { Process.Start(hyperlink); } catch(System.ComponentModel.Win32Exception) { MessageBox.Show(this, hyperlink, linkText); }
 			}
 		}
 

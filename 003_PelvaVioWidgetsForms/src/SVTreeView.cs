@@ -272,7 +272,7 @@ namespace PelvaVio.Widgets.Forms
             TreeNode nextSelected = SelectedNode.Parent;
             // This removes from the top-level collection, so it only affects nodes that are at the
             // root.
-            this.Nodes.Remove(SelectedNode);
+            SelectedNode.Remove();
             SelectedNode = nextSelected;
             Cursor.Current = savedCursor;
             return;
@@ -848,7 +848,7 @@ namespace PelvaVio.Widgets.Forms
                             break;
                         // Removing a node from a collection that is being enumerated is only safe
                         // here because the method returns right after.
-                        this.Nodes.Remove(node);
+                        node.Remove();
                         return AddChildrenToNode(parentNode);
                     }
                 }
@@ -882,7 +882,8 @@ namespace PelvaVio.Widgets.Forms
             this.imageList1 = new System.Windows.Forms.ImageList(this.components);
             this.rightClickMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.SuspendLayout();
-            this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            foreach (string key in new string[] { "sphere-lock_16.png", "cabinet_16.png", "folder_closed_16x16.ico", "SV_folder_16.png", "SV_File_16.png", "SVfavicon.ico" })
+                this.imageList1.Images.Add(key, (System.Drawing.Image)resources.GetObject(key));
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList1.Images.SetKeyName(0, "sphere-lock_16.png");
             this.imageList1.Images.SetKeyName(1, "cabinet_16.png");
