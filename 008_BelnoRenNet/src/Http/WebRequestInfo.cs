@@ -47,7 +47,7 @@ namespace BelnoRen.Net.Http
                     var wrtValue = omitEmpty ? !string.IsNullOrEmpty(value) : true;
                     if (wrtValue)
                     {
-                        items.Add(parameters.GetKey(i) + keyValue + System.Web.HttpUtility.UrlEncode(value));
+                        items.Add(parameters.GetKey(i) + keyValue + Uri.EscapeDataString(value));
                     }
                 }
             }
