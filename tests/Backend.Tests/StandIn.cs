@@ -1,0 +1,95 @@
+// Test helper: runs the REST service stand-in (stubs/RestServer) in-process on a free loopback port and signs clients in to it.
+using System;
+using System.Collections.Specialized;
+using System.Configuration;
+using System.IO;
+using System.Net;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using BelnoRen.Core;
+using BelnoRen.Rest;
+using RestServer;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Backend.Tests
+{
+    public sealed class StandIn : IDisposable
+    {
+        public const string ServiceClientId = "sample-service-client";
+        public const string PublicClientId = "sample-public-client";
+
+        private readonly Server _server;
+        private bool _setting;
+
+        private StandIn()
+        {
+            _server = new Server(Server.DefaultDataFile, 0);
+            _server.Start();
+        }
+
+        public static StandIn Start()
+        {
+            return new StandIn();
+        }
+
+        public Uri RootUri { get { return _server.RootUri; } }
+
+        // The page StatUser (service client) or GetPinRequestEndpoint (public client) points at; a public client's PIN is on it.
+        public string ApprovePin(string clientId, string email)
+        {
+            string page = clientId == ServiceClientId ? ServiceClient().StatUser(email).Message.AuthorizationUri
+                : new PublicClientProtocol(new PublicClientCfg(RootUri, clientId)).GetPinRequestEndpoint(email);
+            Match pin = Regex.Match(new WebClient().DownloadString(page), "id=\"pin\">([^<]+)<");
+            return pin.Success ? pin.Groups[1].Value : null;
+        }
+
+        public ClientProtocol ServiceClient()
+        {
+            string pem = File.ReadAllText(Path.Combine(Path.GetDirectoryName(Server.DefaultDataFile), "sample-service-client.pem"));
+            ServerCfg cfg = new ServerCfg(ServiceClientId, RSAPrivateKey2.KeyPairFromPem(pem).Private) { RootUri = RootUri };
+            return new Authentication(cfg).CreateClientProtocol();
+        }
+
+        public DelegatedProtocol SignIn(string email)
+        {
+            ApprovePin(ServiceClientId, email);
+            return ServiceClient().CreateDelegatedProtocol(email);
+        }
+
+        public void UseForDelegate()
+        {
+            SetRestServer(RootUri.ToString());
+            _setting = true;
+        }
+
+        // System.Web's configuration system (Mono swaps it in at the first HttpUtility call) keeps one read-only AppSettings
+        // collection: make it writable. Mono's own rebuilds the collection from its cached Configuration on every read: edit that.
+        private static void SetRestServer(string value)
+        {
+            NameValueCollection settings = ConfigurationManager.AppSettings;
+            if (ReferenceEquals(settings, ConfigurationManager.AppSettings))
+            {
+                typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(settings, false);
+                settings.Remove("RestServer");
+                if (value != null)
+                    settings["RestServer"] = value;
+                return;
+            }
+            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            Configuration config = (Configuration)system.GetType().GetProperty("Configuration", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(system);
+            KeyValueConfigurationCollection entries = ((AppSettingsSection)config.GetSection("appSettings")).Settings;
+            entries.Remove("RestServer");
+            if (value != null)
+                entries.Add("RestServer", value);
+        }
+
+        public void Dispose()
+        {
+            if (_setting)
+                SetRestServer(null);
+            _server.Dispose();
+        }
+    }
+}
