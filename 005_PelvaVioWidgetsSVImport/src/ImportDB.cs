@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data.Common;
 using System.Data.OleDb;
 
@@ -57,7 +58,7 @@ namespace PelvaVio.Widgets.SVImport
                 {
                 }
             }
-            catch (OleDbException exc)
+            catch (DbException exc)
             {
                 // This provider error is treated as "column not present". Every other OLE DB error
                 // propagates to the constructor's handler.
@@ -138,7 +139,7 @@ namespace PelvaVio.Widgets.SVImport
                     }
                 }
             }
-            catch (OleDbException exc)
+            catch (DbException exc)
             {
                 string errorMessage;
 
@@ -171,7 +172,7 @@ namespace PelvaVio.Widgets.SVImport
 
         public DbConnection GetConnection()
         {
-            DbProviderFactory factory = DbProviderFactories.GetFactory("System.Data.OleDb");
+            DbProviderFactory factory = DbProviderFactories.GetFactory(ConfigurationManager.AppSettings["ImportDbProvider"] ?? "System.Data.OleDb");
             return factory.CreateConnection();
         }
         public string GetConnectionString()

@@ -161,7 +161,7 @@ namespace PelvaVio.Widgets.SVImport
                     }
                 }
             }
-            catch (OleDbException exc)
+            catch (DbException exc)
             {
                 throw new SV_Exception(string.Format("Unknown error reading XLS file 0x{0:X2}: {1}", exc.ErrorCode, exc.ToString()));
             }

@@ -1,0 +1,147 @@
+using System;
+using System.Configuration;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Security;
+using System.Threading;
+using System.Windows.Forms;
+using BelnoRen.Rest;
+using BelnoRen.Proto;
+using PelvaVio.Widgets.Forms;
+using PelvaVio.Widgets.SVImport;
+using PelvaVio.Widgets.Tools;
+using Xunit;
+
+namespace Backend.Tests
+{
+    public class ImportTests
+    {
+        public ImportTests()
+        {
+            KeepProvider();
+        }
+
+        // Mono's System.Web, once used in this test domain, swaps in a configuration system without App.config's
+        // appSettings; ImportDB's provider key is put back there.
+        private static void KeepProvider()
+        {
+            if (ConfigurationManager.AppSettings["ImportDbProvider"] == null)
+                ConfigurationManager.AppSettings.Set("ImportDbProvider", "ExcelOleDb");
+        }
+
+        private static string RepoPath(string relative, [CallerFilePath] string here = "")
+        {
+            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "..", "..", relative));
+        }
+
+        // A one-tab .xlsx (inline strings) in the temp folder.
+        private static string Workbook(string tab, params string[][] rows)
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
+            const string rel = "http://schemas.openxmlformats.org/officeDocument/2006/relationships";
+            string[][] parts =
+            {
+                new[] { "[Content_Types].xml", "<Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/><Override PartName=\"/xl/workbook.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml\"/><Override PartName=\"/xl/worksheets/sheet1.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml\"/></Types>" },
+                new[] { "_rels/.rels", "<Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"" + rel + "/officeDocument\" Target=\"xl/workbook.xml\"/></Relationships>" },
+                new[] { "xl/workbook.xml", "<workbook xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\" xmlns:r=\"" + rel + "\"><sheets><sheet name=\"" + tab + "\" sheetId=\"1\" r:id=\"rId1\"/></sheets></workbook>" },
+                new[] { "xl/_rels/workbook.xml.rels", "<Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"" + rel + "/worksheet\" Target=\"worksheets/sheet1.xml\"/></Relationships>" },
+                new[] { "xl/worksheets/sheet1.xml", "<worksheet xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\"><sheetData>"
+                    + string.Concat(rows.Select(r => "<row>" + string.Concat(r.Select(c => "<c t=\"inlineStr\"><is><t>" + SecurityElement.Escape(c) + "</t></is></c>")) + "</row>"))
+                    + "</sheetData></worksheet>" },
+            };
+            using (ZipArchive zip = ZipFile.Open(path, ZipArchiveMode.Create))
+                foreach (string[] part in parts)
+                    using (StreamWriter writer = new StreamWriter(zip.CreateEntry(part[0]).Open()))
+                        writer.Write(part[1]);
+            return path;
+        }
+
+        private static int AcePermissions(BelnoRenDelegate sv, string folder, string email)
+        {
+            NodeOptions options = new NodeOptions();
+            options.Children = 0;
+            options.IncludeAcl = true;
+            return sv.Navigate("/nodes/pth/" + folder, options).Message.Acl.AcesList
+                .Where(a => a.Display.Contains(email)).Select(a => a.Permissions).SingleOrDefault();
+        }
+
+        [Fact]
+        public void ImportDBSelectsTheColumnsTheSpreadsheetHas()
+        {
+            ImportDB sample = new ImportDB(RepoPath("stubs/RestServer/sample-import.xlsx"));
+            Assert.True(sample.HasSubsidiaries && sample.HasLicenses && sample.HasGroups && sample.HasTemplateGroups && sample.HasVaultGroups);
+            Assert.Equal("SELECT ClientFolder, EmailAddress, Subsidiary, License, SecurityRoles, Template, VaultGroup FROM [Sheet1$]", sample.GetCommandText());
+
+            ImportDB minimal = new ImportDB(Workbook("Sheet1", new[] { "emailaddress", "License", "ClientFolder" }, new[] { "carol@example.com", "Client", "Clark" }));
+            Assert.True(minimal.HasLicenses);
+            Assert.False(minimal.HasSubsidiaries || minimal.HasGroups || minimal.HasTemplateGroups || minimal.HasVaultGroups);
+            Assert.Equal("SELECT ClientFolder, EmailAddress, License FROM [Sheet1$]", minimal.GetCommandText());
+        }
+
+        [Fact]
+        public void ImportDBRejectsAMissingTabOrRequiredColumn()
+        {
+            SV_Exception noTab = Assert.Throws<SV_Exception>(() => new ImportDB(Workbook("Users", new[] { "ClientFolder", "EmailAddress" })));
+            Assert.StartsWith("Sheet1 was not found in this spreadsheet.", noTab.Message);
+            SV_Exception noEmail = Assert.Throws<SV_Exception>(() => new ImportDB(Workbook("Sheet1", new[] { "ClientFolder", "Email" })));
+            Assert.StartsWith("Required fields \"ClientFolder, EmailAddress\" not found.", noEmail.Message);
+        }
+
+        [Fact]
+        public void ImportProvisionsEachRowFromTheTemplate()
+        {
+            using (StandIn standIn = StandIn.Start())
+            {
+                standIn.UseForDelegate();
+                BelnoRenDelegate sv = new BelnoRenDelegate(StandIn.PublicClientId, false);
+                sv.ImpersonateUser("admin@example.com", standIn.ApprovePin(StandIn.PublicClientId, "admin@example.com"));
+                sv.CreateFolder("Acme\\Clients", "Imported");
+                KeepProvider();
+                ImportDB db = new ImportDB(RepoPath("stubs/RestServer/sample-import.xlsx"));
+
+                // As Form1 runs it: ImportUsersForm's own ShowDialog starts the worker.
+                SynchronizationContext saved = SynchronizationContext.Current;
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                ErrorMessages.EnableSilentMode();
+                ErrorMessages.ResetErrorMessages();
+                ImportUsersForm form = new ImportUsersForm(sv, db, new ImportSettings
+                {
+                    expectedUserCount = 3,
+                    destinationFolder = "Acme\\Clients\\Imported",
+                    destinationIsPartitioned = true,
+                    defaultTemplateFolder = RepoPath("stubs/RestServer/sample-template")
+                });
+                try
+                {
+                    Assert.Equal(DialogResult.OK, form.ShowDialog());
+                }
+                finally
+                {
+                    ErrorMessages.DisableSilentMode();
+                    SynchronizationContext.SetSynchronizationContext(saved);
+                }
+                Assert.Equal(0, ErrorMessages.GetErrorCount());
+                Assert.Equal(3, form.successCount);
+                Assert.Equal(0, form.errorCount);
+
+                // Carol (Staff, Clients:RO): partition C, read on her folder, the template's rights and files.
+                string carol = "Acme/Clients/Imported/C/Clark Consulting";
+                Assert.Equal(1, AcePermissions(sv, carol, "carol@example.com"));
+                Assert.Equal(7, AcePermissions(sv, carol + "/Tax", "carol@example.com"));
+                Assert.Equal(3, AcePermissions(sv, carol + "/Correspondence", "carol@example.com"));
+                Assert.Equal(15, AcePermissions(sv, carol + "/Correspondence", "alice@example.com"));
+                Assert.Equal(1, AcePermissions(sv, carol + "/Shared", "carol@example.com"));
+                Assert.True(sv.FileExists(carol + "/Welcome.txt"));
+                Assert.True(sv.FileExists(carol + "/Shared/Checklist.txt"));
+                sv.Navigate("/nodes/grp/accounts/Acme/vaults/Clients/groups/Vault Read Only/carol@example.com", 0);
+
+                // Bob (Managers) gets his subsidiary folder; Alice has no role, so Tax inherits read.
+                Assert.Equal(15, AcePermissions(sv, "Acme/Clients/Imported/B/Baker Bakery/Payroll/Tax", "bob@example.com"));
+                Assert.Equal(1, AcePermissions(sv, "Acme/Clients/Imported/A/Able Analytics/Tax", "alice@example.com"));
+                sv.Navigate("/nodes/grp/accounts/Acme/vaults/Clients/groups/Vault Full Access/alice@example.com", 0);
+            }
+        }
+    }
+}
