@@ -16,9 +16,7 @@ namespace Backend.Tests
         private static string[][] Analyze(StandIn standIn, string signedIn, string root, string[] users, bool subfolders,
                                           out AnalyzePermissionsForm form)
         {
-            standIn.UseForDelegate();
-            BelnoRenDelegate sv = new BelnoRenDelegate(StandIn.PublicClientId, false);
-            sv.ImpersonateUser(signedIn, standIn.ApprovePin(StandIn.PublicClientId, signedIn));
+            BelnoRenDelegate sv = standIn.Delegate(signedIn);
             SynchronizationContext saved = SynchronizationContext.Current;
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             ErrorMessages.EnableSilentMode();

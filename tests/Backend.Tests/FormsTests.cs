@@ -13,14 +13,6 @@ namespace Backend.Tests
     // Runs under Xvfb: the tree and the dialogs live on real windows.
     public class FormsTests
     {
-        private static BelnoRenDelegate SignIn(StandIn standIn, string email)
-        {
-            standIn.UseForDelegate();
-            BelnoRenDelegate sv = new BelnoRenDelegate(StandIn.PublicClientId, false);
-            sv.ImpersonateUser(email, standIn.ApprovePin(StandIn.PublicClientId, email));
-            return sv;
-        }
-
         private static SVTreeView ShowTree(Form form, BelnoRenDelegate sv)
         {
             SVTreeView tree = new SVTreeView(sv, SVTreeView.FoldersOnly, true, null) { Dock = DockStyle.Fill };
@@ -61,7 +53,7 @@ namespace Backend.Tests
             using (StandIn standIn = StandIn.Start())
             using (Form form = new Form())
             {
-                BelnoRenDelegate sv = SignIn(standIn, "alice@example.com");
+                BelnoRenDelegate sv = standIn.Delegate("alice@example.com");
                 SVTreeView tree = ShowTree(form, sv);
                 Assert.Equal(new[] { "Acme" }, Names(tree.Nodes));
                 Assert.Equal(SVTreeView.AccountIcon, tree.Nodes[0].ImageIndex);
@@ -102,7 +94,7 @@ namespace Backend.Tests
             using (StandIn standIn = StandIn.Start())
             using (Form form = new Form())
             {
-                SVTreeView tree = ShowTree(form, SignIn(standIn, "bob@example.com"));
+                SVTreeView tree = ShowTree(form, standIn.Delegate("bob@example.com"));
                 tree.Nodes[0].Expand();
                 TreeNode clients = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "Clients");
                 clients.Expand();
@@ -134,7 +126,7 @@ namespace Backend.Tests
                 .Select(n => new SVUploadFileInfo { SourcePath = Path.Combine(dir, n) }).ToArray();
             using (StandIn standIn = StandIn.Start())
             {
-                BelnoRenDelegate sv = SignIn(standIn, "alice@example.com");
+                BelnoRenDelegate sv = standIn.Delegate("alice@example.com");
                 using (UploadingFilesForm form = new UploadingFilesForm(sv, files, "Acme/Clients/Client B"))
                 {
                     Assert.Equal(DialogResult.OK, ShowDialog(form));

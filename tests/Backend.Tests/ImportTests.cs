@@ -18,19 +18,6 @@ namespace Backend.Tests
 {
     public class ImportTests
     {
-        public ImportTests()
-        {
-            KeepProvider();
-        }
-
-        // Mono's System.Web, once used in this test domain, swaps in a configuration system without App.config's
-        // appSettings; ImportDB's provider key is put back there.
-        private static void KeepProvider()
-        {
-            if (ConfigurationManager.AppSettings["ImportDbProvider"] == null)
-                ConfigurationManager.AppSettings.Set("ImportDbProvider", "ExcelOleDb");
-        }
-
         private static string RepoPath(string relative, [CallerFilePath] string here = "")
         {
             return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "..", "..", relative));
@@ -56,15 +43,6 @@ namespace Backend.Tests
                     using (StreamWriter writer = new StreamWriter(zip.CreateEntry(part[0]).Open()))
                         writer.Write(part[1]);
             return path;
-        }
-
-        private static int AcePermissions(BelnoRenDelegate sv, string folder, string email)
-        {
-            NodeOptions options = new NodeOptions();
-            options.Children = 0;
-            options.IncludeAcl = true;
-            return sv.Navigate("/nodes/pth/" + folder, options).Message.Acl.AcesList
-                .Where(a => a.Display.Contains(email)).Select(a => a.Permissions).SingleOrDefault();
         }
 
         [Fact]
@@ -94,11 +72,8 @@ namespace Backend.Tests
         {
             using (StandIn standIn = StandIn.Start())
             {
-                standIn.UseForDelegate();
-                BelnoRenDelegate sv = new BelnoRenDelegate(StandIn.PublicClientId, false);
-                sv.ImpersonateUser("admin@example.com", standIn.ApprovePin(StandIn.PublicClientId, "admin@example.com"));
+                BelnoRenDelegate sv = standIn.Delegate("admin@example.com");
                 sv.CreateFolder("Acme\\Clients", "Imported");
-                KeepProvider();
                 ImportDB db = new ImportDB(RepoPath("stubs/RestServer/sample-import.xlsx"));
 
                 // As Form1 runs it: ImportUsersForm's own ShowDialog starts the worker.
@@ -128,18 +103,18 @@ namespace Backend.Tests
 
                 // Carol (Staff, Clients:RO): partition C, read on her folder, the template's rights and files.
                 string carol = "Acme/Clients/Imported/C/Clark Consulting";
-                Assert.Equal(1, AcePermissions(sv, carol, "carol@example.com"));
-                Assert.Equal(7, AcePermissions(sv, carol + "/Tax", "carol@example.com"));
-                Assert.Equal(3, AcePermissions(sv, carol + "/Correspondence", "carol@example.com"));
-                Assert.Equal(15, AcePermissions(sv, carol + "/Correspondence", "alice@example.com"));
-                Assert.Equal(1, AcePermissions(sv, carol + "/Shared", "carol@example.com"));
+                Assert.Equal(1, StandIn.AcePermissions(sv, carol, "carol@example.com"));
+                Assert.Equal(7, StandIn.AcePermissions(sv, carol + "/Tax", "carol@example.com"));
+                Assert.Equal(3, StandIn.AcePermissions(sv, carol + "/Correspondence", "carol@example.com"));
+                Assert.Equal(15, StandIn.AcePermissions(sv, carol + "/Correspondence", "alice@example.com"));
+                Assert.Equal(1, StandIn.AcePermissions(sv, carol + "/Shared", "carol@example.com"));
                 Assert.True(sv.FileExists(carol + "/Welcome.txt"));
                 Assert.True(sv.FileExists(carol + "/Shared/Checklist.txt"));
                 sv.Navigate("/nodes/grp/accounts/Acme/vaults/Clients/groups/Vault Read Only/carol@example.com", 0);
 
                 // Bob (Managers) gets his subsidiary folder; Alice has no role, so Tax inherits read.
-                Assert.Equal(15, AcePermissions(sv, "Acme/Clients/Imported/B/Baker Bakery/Payroll/Tax", "bob@example.com"));
-                Assert.Equal(1, AcePermissions(sv, "Acme/Clients/Imported/A/Able Analytics/Tax", "alice@example.com"));
+                Assert.Equal(15, StandIn.AcePermissions(sv, "Acme/Clients/Imported/B/Baker Bakery/Payroll/Tax", "bob@example.com"));
+                Assert.Equal(1, StandIn.AcePermissions(sv, "Acme/Clients/Imported/A/Able Analytics/Tax", "alice@example.com"));
                 sv.Navigate("/nodes/grp/accounts/Acme/vaults/Clients/groups/Vault Full Access/alice@example.com", 0);
             }
         }

@@ -3,11 +3,13 @@ using System;
 using System.Collections.Specialized;
 using System.Configuration;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using BelnoRen.Core;
 using BelnoRen.Rest;
+using PelvaVio.Widgets.Tools;
 using RestServer;
 using Xunit;
 
@@ -62,6 +64,24 @@ namespace Backend.Tests
         {
             SetRestServer(RootUri.ToString());
             _setting = true;
+        }
+
+        // Signs in through BelnoRenDelegate as the programs do: the user approves the app, then types the PIN.
+        public BelnoRenDelegate Delegate(string email)
+        {
+            UseForDelegate();
+            BelnoRenDelegate sv = new BelnoRenDelegate(PublicClientId, false);
+            sv.ImpersonateUser(email, ApprovePin(PublicClientId, email));
+            return sv;
+        }
+
+        public static int AcePermissions(BelnoRenDelegate sv, string folder, string email)
+        {
+            NodeOptions options = new NodeOptions();
+            options.Children = 0;
+            options.IncludeAcl = true;
+            return sv.Navigate("/nodes/pth/" + folder, options).Message.Acl.AcesList
+                .Where(a => a.Display.Contains(email)).Select(a => a.Permissions).SingleOrDefault();
         }
 
         // System.Web's configuration system (Mono swaps it in at the first HttpUtility call) keeps one read-only AppSettings

@@ -14,24 +14,6 @@ namespace Backend.Tests
 {
     public class ToolsTests
     {
-        // Signs in through BelnoRenDelegate as SVImport and SVTreeView do: the user approves the app, then types the PIN.
-        private static BelnoRenDelegate SignIn(StandIn standIn, string email)
-        {
-            standIn.UseForDelegate();
-            BelnoRenDelegate sv = new BelnoRenDelegate(StandIn.PublicClientId, false);
-            sv.ImpersonateUser(email, standIn.ApprovePin(StandIn.PublicClientId, email));
-            return sv;
-        }
-
-        private static int AcePermissions(BelnoRenDelegate sv, string folder, string email)
-        {
-            NodeOptions options = new NodeOptions();
-            options.Children = 0;
-            options.IncludeAcl = true;
-            return sv.Navigate("/nodes/pth/" + folder, options).Message.Acl.AcesList
-                .Where(a => a.Display.Contains(email)).Select(a => a.Permissions).SingleOrDefault();
-        }
-
         [Fact]
         public void ImpersonateUserNeedsAnApprovedPinAndAKnownClient()
         {
@@ -56,7 +38,7 @@ namespace Backend.Tests
         {
             using (StandIn standIn = StandIn.Start())
             {
-                BelnoRenDelegate sv = SignIn(standIn, "alice@example.com");
+                BelnoRenDelegate sv = standIn.Delegate("alice@example.com");
                 Assert.Equal("Client A(1)", sv.CreateFolder("Acme/Clients", "Client A", -1));
                 Assert.Equal("Client A(2)", sv.CreateFolder("Acme/Clients", "Client A", -1));
                 Assert.Equal(NodeType.Folder, sv.GetSVNode("Acme/Clients/Client A(2)").Type);
@@ -71,20 +53,20 @@ namespace Backend.Tests
         {
             using (StandIn standIn = StandIn.Start())
             {
-                BelnoRenDelegate sv = SignIn(standIn, "admin@example.com");
+                BelnoRenDelegate sv = standIn.Delegate("admin@example.com");
                 Assert.False(sv.ProvisionFolderWithUser("carol@example.com", "Acme/Clients/Client B", 1, null));
                 Assert.False(sv.IsUserInAccount("carol@example.com", "Acme"));
                 Assert.True(sv.ProvisionFolderWithUser("carol@example.com", "Acme/Clients/Client B", 1, SV_Constants.User));
                 Assert.True(sv.IsUserInAccount("carol@example.com", "Acme"));
-                Assert.Equal(1, AcePermissions(sv, "Acme/Clients/Client B", "carol@example.com"));
+                Assert.Equal(1, StandIn.AcePermissions(sv, "Acme/Clients/Client B", "carol@example.com"));
 
                 Assert.False(sv.ProvisionFolderWithUser("bob@example.com", "Acme/Clients/Client A", 1, SV_Constants.User));
                 Assert.True(sv.ProvisionFolderWithUser("bob@example.com", "Acme/Clients/Client A", 2, SV_Constants.User));
-                Assert.Equal(7, AcePermissions(sv, "Acme/Clients/Client A", "bob@example.com"));
+                Assert.Equal(7, StandIn.AcePermissions(sv, "Acme/Clients/Client A", "bob@example.com"));
                 Assert.True(sv.SetFolderPermissionsForUser("bob@example.com", "Acme/Clients/Client A", 1));
-                Assert.Equal(1, AcePermissions(sv, "Acme/Clients/Client A", "bob@example.com"));
+                Assert.Equal(1, StandIn.AcePermissions(sv, "Acme/Clients/Client A", "bob@example.com"));
 
-                BelnoRenDelegate bob = SignIn(standIn, "bob@example.com");
+                BelnoRenDelegate bob = standIn.Delegate("bob@example.com");
                 Assert.Throws<SV_CantModifyPermissions>(
                     () => bob.ProvisionFolderWithUser("carol@example.com", "Acme/Clients/Client A", 1, SV_Constants.User));
             }
@@ -95,7 +77,7 @@ namespace Backend.Tests
         {
             using (StandIn standIn = StandIn.Start())
             {
-                BelnoRenDelegate sv = SignIn(standIn, "admin@example.com");
+                BelnoRenDelegate sv = standIn.Delegate("admin@example.com");
                 string member = "/nodes/grp/accounts/Acme/vaults/Clients/groups/Vault Full Access/bob@example.com";
                 Assert.Throws<SV_ObjectNotFound>(() => sv.Navigate(member));
                 sv.AddUserToVaultGroup("bob@example.com", "Acme/Clients", 1);
@@ -109,11 +91,11 @@ namespace Backend.Tests
         {
             using (StandIn standIn = StandIn.Start())
             {
-                List<string> users = SignIn(standIn, "admin@example.com").GetUsersWithAccess("Acme/Clients/Client A");
+                List<string> users = standIn.Delegate("admin@example.com").GetUsersWithAccess("Acme/Clients/Client A");
                 // Administrators, Vault Manager, Vault Read Only members, then Bob's own ACE on the folder.
                 Assert.Equal(new[] { "Ada Admin (admin@example.com)", "Alice Able (alice@example.com)",
                                      "Bob Baker (bob@example.com)", "Bob Baker (bob@example.com)" }, users);
-                Assert.Null(SignIn(standIn, "bob@example.com").GetUsersWithAccess("Acme/Clients/Client A"));
+                Assert.Null(standIn.Delegate("bob@example.com").GetUsersWithAccess("Acme/Clients/Client A"));
             }
         }
 
@@ -122,7 +104,7 @@ namespace Backend.Tests
         {
             using (StandIn standIn = StandIn.Start())
             {
-                BelnoRenDelegate sv = SignIn(standIn, "alice@example.com");
+                BelnoRenDelegate sv = standIn.Delegate("alice@example.com");
                 string source = Path.Combine(Path.GetTempPath(), "tools-upload.bin");
                 File.WriteAllBytes(source, Enumerable.Range(0, 300000).Select(i => (byte)i).ToArray());
                 SVUploadFileInfo file = new SVUploadFileInfo { SourcePath = source, Length = 300000, Description = "d" };
