@@ -462,7 +462,8 @@ namespace PelvaVio.Widgets.SVImport
                 {
                     Cursor.Current = Cursors.WaitCursor;
 
-                    result = uploadForm.ShowDialog();
+                    // Shown and closed on this dialog's thread: Mono's Windows Forms can't run a second UI thread beside it.
+                    result = (DialogResult)Invoke(new Func<DialogResult>(() => { DialogResult shown = uploadForm.ShowDialog(); uploadForm.Dispose(); return shown; }));
                     uploadedFiles = uploadForm.UploadedFiles;
 
                     //put that back
