@@ -106,6 +106,7 @@ namespace PelvaVio.Widgets.Forms
                 rightClickMenuStrip.Items.Add(new ToolStripSeparator());
                 rightClickMenuStrip.Items.Add("Delete", null, new EventHandler(deleteNodeClick));
                 rightClickMenuStrip.Items.Add("Rename", null, new EventHandler(renameFolderClick));
+                rightClickMenuStrip.Items.Add(SVTreeView.searchEvent, null, new EventHandler(searchNodeClick));
             }
 
             InitializeAccountList();

@@ -275,6 +275,7 @@ namespace PelvaVio.Widgets.SVAnalyst
 
             if (worker.CancellationPending)
             {
+                e.Cancel = true;
                 return;
             }
 
@@ -286,6 +287,7 @@ namespace PelvaVio.Widgets.SVAnalyst
                 this.BuildVaultGroupList(this.rootFolder);
                 if (worker.CancellationPending)
                 {
+                    e.Cancel = true;
                     return;
                 }
             }

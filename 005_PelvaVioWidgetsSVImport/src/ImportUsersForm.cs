@@ -165,7 +165,10 @@ namespace PelvaVio.Widgets.SVImport
                         {
                             //check for cancel pending
                             if (worker.CancellationPending == true)
+                            {
+                                e.Cancel = true;
                                 break;
+                            }
 
                             User user = CreateNewUser(dr);
                             currentUserName = user.emailAddress;

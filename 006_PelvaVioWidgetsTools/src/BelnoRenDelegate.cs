@@ -1294,7 +1294,7 @@ namespace PelvaVio.Widgets.Tools
             }
             // A path is a vault when cutting it down to account/vault leaves it at the same
             // length. For "acct/vault" that holds; for "acct/vault/x" it does not.
-            return (BelnoRenDelegate.GetVaultPath(myPath).Length == path.Length);
+            return (BelnoRenDelegate.GetVaultPath(myPath).Length == myPath.Length);
         }
 
         public static string GetVaultPath(string filePath)

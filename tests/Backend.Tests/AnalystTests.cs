@@ -14,7 +14,7 @@ namespace Backend.Tests
     {
         // Runs AnalyzePermissionsForm as Form1 does (its ShowDialog starts the worker) and returns each user's lines.
         private static string[][] Analyze(StandIn standIn, string signedIn, string root, string[] users, bool subfolders,
-                                          out AnalyzePermissionsForm form)
+                                          out AnalyzePermissionsForm form, bool cancel = false)
         {
             BelnoRenDelegate sv = standIn.Delegate(signedIn);
             SynchronizationContext saved = SynchronizationContext.Current;
@@ -23,6 +23,8 @@ namespace Backend.Tests
             try
             {
                 form = new AnalyzePermissionsForm(sv, root, users, subfolders);
+                if (cancel)
+                    standIn.CancelWhenShown(form);
                 form.ShowDialog();
                 return form.DialogResult != DialogResult.OK ? null : form.UsersPermissions
                     .Select(l => l.Select(p => p.folderPath + "|" + p.permissions + "|" + p.permissionDisplay).ToArray()).ToArray();
@@ -51,7 +53,7 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void AnalysisStopsAtRootWithoutSubfoldersAndAbortsForNonAdmin()
+        public void AnalysisStopsAtRootWithoutSubfoldersAndAbortsForNonAdminOrCancel()
         {
             using (StandIn standIn = StandIn.Start())
             {
@@ -65,6 +67,10 @@ namespace Backend.Tests
                 Assert.Null(Analyze(standIn, "bob@example.com", "Acme/Clients", new[] { "bob@example.com" }, true, out form));
                 Assert.Equal(DialogResult.Abort, form.DialogResult);
                 Assert.IsType<SV_AccessDenied>(form.AbortException);
+
+                // Cancel pressed while the admin list is read: the dialog ends with Cancel, not with partial results.
+                Assert.Null(Analyze(standIn, "admin@example.com", "Acme/Clients", new[] { "bob@example.com" }, true, out form, true));
+                Assert.Equal(DialogResult.Cancel, form.DialogResult);
             }
         }
     }

@@ -89,6 +89,42 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void SearchFromTheMenuListsTheFoundChildren()
+        {
+            using (StandIn standIn = StandIn.Start())
+            using (Form form = new Form())
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                SVTreeView tree = ShowTree(form, standIn.Delegate("alice@example.com"));
+                tree.Nodes[0].Expand();
+                tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "Clients");
+                string shown = null;
+                // The user types part of a name in the search dialog; the message box that lists the result is read and closed.
+                timer.Tick += (sender, e) =>
+                {
+                    Form open = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != form && f.Visible);
+                    if (open is InputSearchCriteriaForm)
+                    {
+                        open.Controls.OfType<TextBox>().Single().Text = "ta";
+                        open.AcceptButton.PerformClick();
+                    }
+                    else if (open != null)
+                    {
+                        shown = string.Join("|", open.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(open)));
+                        open.Close();
+                    }
+                };
+                timer.Start();
+                ContextMenuStrip menu = (ContextMenuStrip)typeof(SVTreeView)
+                    .GetField("rightClickMenuStrip", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tree);
+                menu.Items.Cast<ToolStripItem>().Single(i => i.Text == "Search").PerformClick();
+                Assert.Contains("Tax: <Not a file>", shown);
+                Assert.DoesNotContain("Client B", shown);
+            }
+        }
+
+        [Fact]
         public void RefusedNewFolderIsCountedInSilentModeAndAddsNoNode()
         {
             using (StandIn standIn = StandIn.Start())

@@ -67,36 +67,58 @@ namespace Backend.Tests
             Assert.StartsWith("Required fields \"ClientFolder, EmailAddress\" not found.", noEmail.Message);
         }
 
+        // Imports the sample workbook into Acme\Clients\Imported (partitioned) as Form1 runs it: ImportUsersForm's own ShowDialog
+        // starts the worker.
+        private static ImportUsersForm Import(StandIn standIn, BelnoRenDelegate sv, bool cancel, out DialogResult result)
+        {
+            sv.CreateFolder("Acme\\Clients", "Imported");
+            ImportDB db = new ImportDB(RepoPath("stubs/RestServer/sample-import.xlsx"));
+            SynchronizationContext saved = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            ErrorMessages.EnableSilentMode();
+            ErrorMessages.ResetErrorMessages();
+            ImportUsersForm form = new ImportUsersForm(sv, db, new ImportSettings
+            {
+                expectedUserCount = 3,
+                destinationFolder = "Acme\\Clients\\Imported",
+                destinationIsPartitioned = true,
+                defaultTemplateFolder = RepoPath("stubs/RestServer/sample-template")
+            });
+            if (cancel)
+                standIn.CancelWhenShown(form);
+            try
+            {
+                result = form.ShowDialog();
+            }
+            finally
+            {
+                ErrorMessages.DisableSilentMode();
+                SynchronizationContext.SetSynchronizationContext(saved);
+            }
+            return form;
+        }
+
+        [Fact]
+        public void ImportCancelledDuringTheFirstUserStopsBeforeTheNext()
+        {
+            using (StandIn standIn = StandIn.Start())
+            {
+                DialogResult result;
+                ImportUsersForm form = Import(standIn, standIn.Delegate("admin@example.com"), true, out result);
+                Assert.Equal(DialogResult.Cancel, result);
+                Assert.Equal(1, form.successCount);
+            }
+        }
+
         [Fact]
         public void ImportProvisionsEachRowFromTheTemplate()
         {
             using (StandIn standIn = StandIn.Start())
             {
                 BelnoRenDelegate sv = standIn.Delegate("admin@example.com");
-                sv.CreateFolder("Acme\\Clients", "Imported");
-                ImportDB db = new ImportDB(RepoPath("stubs/RestServer/sample-import.xlsx"));
-
-                // As Form1 runs it: ImportUsersForm's own ShowDialog starts the worker.
-                SynchronizationContext saved = SynchronizationContext.Current;
-                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-                ErrorMessages.EnableSilentMode();
-                ErrorMessages.ResetErrorMessages();
-                ImportUsersForm form = new ImportUsersForm(sv, db, new ImportSettings
-                {
-                    expectedUserCount = 3,
-                    destinationFolder = "Acme\\Clients\\Imported",
-                    destinationIsPartitioned = true,
-                    defaultTemplateFolder = RepoPath("stubs/RestServer/sample-template")
-                });
-                try
-                {
-                    Assert.Equal(DialogResult.OK, form.ShowDialog());
-                }
-                finally
-                {
-                    ErrorMessages.DisableSilentMode();
-                    SynchronizationContext.SetSynchronizationContext(saved);
-                }
+                DialogResult result;
+                ImportUsersForm form = Import(standIn, sv, false, out result);
+                Assert.Equal(DialogResult.OK, result);
                 Assert.Equal(0, ErrorMessages.GetErrorCount());
                 Assert.Equal(3, form.successCount);
                 Assert.Equal(0, form.errorCount);

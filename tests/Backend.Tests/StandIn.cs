@@ -7,6 +7,8 @@ using System.Linq;
 using System.Net;
 using System.Reflection;
 using System.Text.RegularExpressions;
+using System.Threading;
+using System.Windows.Forms;
 using BelnoRen.Core;
 using BelnoRen.Rest;
 using PelvaVio.Widgets.Tools;
@@ -73,6 +75,18 @@ namespace Backend.Tests
             BelnoRenDelegate sv = new BelnoRenDelegate(PublicClientId, false);
             sv.ImpersonateUser(email, ApprovePin(PublicClientId, email));
             return sv;
+        }
+
+        // Each request waits until the dialog's Cancel has been pressed, so its job meets the cancel at its next check.
+        public void CancelWhenShown(Form dialog)
+        {
+            ManualResetEvent pressed = new ManualResetEvent(false);
+            _server.Log = line => pressed.WaitOne(30000);
+            dialog.Shown += (sender, e) =>
+            {
+                dialog.Controls.OfType<Button>().Single(b => b.Text == "Cancel").PerformClick();
+                pressed.Set();
+            };
         }
 
         public static int AcePermissions(BelnoRenDelegate sv, string folder, string email)

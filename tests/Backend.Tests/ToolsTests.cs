@@ -142,6 +142,7 @@ namespace Backend.Tests
             Assert.Equal("Acme/Clients", BelnoRenDelegate.GetVaultPath("Acme\\Clients\\Client A"));
             Assert.Equal("Acme/Clients", BelnoRenDelegate.GetVaultPath("Acme/Clients"));
             Assert.True(BelnoRenDelegate.IsVaultName("Acme/Clients"));
+            Assert.True(BelnoRenDelegate.IsVaultName("Acme/Clients/"));
             Assert.False(BelnoRenDelegate.IsVaultName("Acme/Clients/Client A"));
             Assert.False(BelnoRenDelegate.IsVaultName("Acme"));
             Assert.Equal("a_b_c_d_.txt", BelnoRenDelegate.SanitizePath("a:b*c?d%.txt"));
