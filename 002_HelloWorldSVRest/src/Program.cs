@@ -45,8 +45,14 @@ namespace HelloWorldSVRest
             {
                 string authorizationUri = belnoRen.RequestAuthorization(email);
                 // Opens the URI with the system's default handler, normally the browser.
-                try { System.Diagnostics.Process.Start(authorizationUri); }
-                catch (Exception) { Console.WriteLine("\nOpen this address in your browser to allow this application:\n" + authorizationUri); }
+                try
+                {
+                    System.Diagnostics.Process.Start(authorizationUri);
+                }
+                catch (Exception)
+                {
+                    Console.WriteLine("\nOpen this address in your browser to allow this application:\n" + authorizationUri);
+                }
                 Console.WriteLine("\nPress 'Enter' once you have allowed this applicatoin.");
                 // Blocks until the user confirms; no check is made that authorization actually
                 // happened.

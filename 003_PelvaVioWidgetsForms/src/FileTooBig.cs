@@ -35,8 +35,8 @@ namespace PelvaVio.Widgets.Forms
 			string restOfMessage="."+Environment.NewLine+Environment.NewLine+String.Format("Are you sure you want to upload the file{0} using the BelnoRen Plug-in for Microsoft Outlook?", moreThanOneFile ? "s" : "");
 
 			richTextBox1.Text=newText+restOfMessage;
-			// The link is inserted four characters before the end of the text up to "see ", so it
-			// lands inside the message. The link text must stay equal to linkText or the click
+			// The link is inserted where the text up to "see " ends, counted in the control's characters,
+			// so it lands inside the message. The link text must stay equal to linkText or the click
 			// handler will ignore it.
 			richTextBox1.InsertLink(linkText, hyperlink, richTextBox1.TextLength-restOfMessage.Replace(Environment.NewLine, "\n").Length);
 
@@ -65,7 +65,11 @@ namespace PelvaVio.Widgets.Forms
 		private void richTextBox1_LinkClicked(object sender, LinkClickedEventArgs e) {
 			// Only the inbox link opens the help page. Any other link text in the box is ignored.
 			if(String.Equals(e.LinkText, linkText, StringComparison.CurrentCultureIgnoreCase)) {
-				try { Process.Start(hyperlink); } catch(System.ComponentModel.Win32Exception) { MessageBox.Show(this, hyperlink, linkText); }
+				try {
+					Process.Start(hyperlink);
+				} catch(System.ComponentModel.Win32Exception) {
+					MessageBox.Show(this, hyperlink, linkText);
+				}
 			}
 		}
 

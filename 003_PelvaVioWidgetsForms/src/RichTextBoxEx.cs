@@ -43,11 +43,6 @@ namespace PelvaVio.Widgets.Forms {
 			return null;
 		}
 
-		protected override void OnMouseMove(MouseEventArgs e) {
-			base.OnMouseMove(e);
-			Cursor=LinkAt(e.Location)==null ? Cursors.IBeam : Cursors.Hand;
-		}
-
 		protected override void OnMouseClick(MouseEventArgs e) {
 			base.OnMouseClick(e);
 			string link=e.Button==MouseButtons.Left ? LinkAt(e.Location) : null;

@@ -271,8 +271,7 @@ namespace PelvaVio.Widgets.Forms
             }
 
             TreeNode nextSelected = SelectedNode.Parent;
-            // This removes from the top-level collection, so it only affects nodes that are at the
-            // root.
+            // This removes the node from its parent's collection, at any level.
             SelectedNode.Remove();
             SelectedNode = nextSelected;
             Cursor.Current = savedCursor;

@@ -466,7 +466,7 @@ namespace PelvaVio.Widgets.SVImport
                     Cursor.Current = Cursors.WaitCursor;
 
                     // Shown and closed on this dialog's thread: Mono's Windows Forms can't run a second UI thread beside it.
-                    result = (DialogResult)Invoke(new Func<DialogResult>(() => { DialogResult shown = uploadForm.ShowDialog(); uploadForm.Dispose(); return shown; }));
+                    result = (DialogResult)Invoke(new Func<DialogResult>(uploadForm.ShowDialog));
                     uploadedFiles = uploadForm.UploadedFiles;
 
                     //put that back

@@ -28,7 +28,7 @@ namespace BelnoRen.Net
         /// </summary>
         public MultipartMimeWriter(Stream s, UploadStyle style) : this(s, Guid.NewGuid().ToByteArray())
         {
-            UploadStyle = style == UploadStyle.Unknown ? UploadStyle.MultipartMixed : style;
+            UploadStyle = style;
         }
 
         private MultipartMimeWriter(Stream s, byte[] boundary)

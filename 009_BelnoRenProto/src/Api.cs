@@ -145,7 +145,7 @@ namespace BelnoRen.Proto {
   [global::System.CodeDom.Compiler.GeneratedCode("ProtoGen", "2.4.1.473")]
   public enum ReplaceOptions {
     /// <summary>
-    /// Fail is 0, the only zero-valued member in this file, so default(ReplaceOptions) equals Fail.
+    /// Fail is 0 (CONFLICT is its alias), so default(ReplaceOptions) equals Fail.
     /// </summary>
     Fail = 0,
     Replace = 1,

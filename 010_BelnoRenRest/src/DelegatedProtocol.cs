@@ -25,8 +25,9 @@ namespace BelnoRen.Rest {
 
         public DelegatedProtocol(UserCfg cfg) {
             UserCfg = cfg;
-            // One web client is built from the user configuration and reused for every call, so
-            // the token, lock token and timeouts are fixed at construction.
+            // One web client is built from the user configuration and reused for every call but the
+            // 6-argument PostFile (its own client, for its timeout), so the token, lock token and
+            // timeouts are fixed at construction.
             Client = new NetWebClient(new WebRequestInfo(RootUri, UserEmail, Token, Accept, Encoding, PusherSocket, LockToken) {
                 RequestTimeout = cfg.RequestTimeout,
                 ResponseTimeout = cfg.ResponseTimeout

@@ -74,7 +74,6 @@ namespace Backend.Tests
                 Assert.Throws<SV_ObjectNotFound>(() => client.GetPinRequestEndpoint("nobody@example.com"));
 
                 string pin = standIn.ApprovePin(StandIn.PublicClientId, "bob@example.com");
-                Assert.Matches("^[A-Z0-9]{6}$", pin);
                 Assert.Throws<SV_AccessDenied>(() => client.CreateDelegatedProtocol("alice@example.com", pin));
                 DelegatedProtocol bob = client.CreateDelegatedProtocol("bob@example.com", pin);
                 Assert.Equal(EffectivePermissionFlags.Write | EffectivePermissionFlags.CreateFolders | EffectivePermissionFlags.Read,

@@ -87,7 +87,12 @@ namespace BelnoRen.Net.Http
         /// </summary>
         public void WritePayload(IMessage payload, Stream stream, UploadStyle style, Action<long> progress)
         {
-            Writer.ContentType = new MediaType(style != UploadStyle.MultipartFormData ?
+            // Unknown is sent as mixed.
+            if (style == UploadStyle.Unknown)
+            {
+                style = UploadStyle.MultipartMixed;
+            }
+            Writer.ContentType = new MediaType(style == UploadStyle.MultipartMixed ?
                 MimeTypes.MultipartMixed :
                 MimeTypes.MultipartFormData);
 

@@ -3,7 +3,6 @@ using System.IO;
 using System.Text;
 using Org.BouncyCastle.Crypto.Parameters;
 using Org.BouncyCastle.Security;
-using Org.BouncyCastle.Utilities.Encoders;
 
 namespace BelnoRen.Core.Crypto
 {
@@ -38,15 +37,11 @@ namespace BelnoRen.Core.Crypto
 
         public byte[] Decrypt(byte[] blob)
         {
-            if (blob.Length < IvSize)
-                throw new ArgumentException("Encrypted data too short");
             return Cipher(false, blob).DoFinal(blob, IvSize, blob.Length - IvSize);
         }
 
         private Org.BouncyCastle.Crypto.IBufferedCipher Cipher(bool encrypt, byte[] iv)
         {
-            if (_key == null)
-                throw new ObjectDisposedException(nameof(AESCryptoKey));
             var cipher = CipherUtilities.GetCipher("AES/CBC/PKCS7PADDING");
             cipher.Init(encrypt, new ParametersWithIV(new KeyParameter(_key), iv, 0, IvSize));
             return cipher;
@@ -60,12 +55,12 @@ namespace BelnoRen.Core.Crypto
         public string Encrypt(string text, ByteEncoding encoding)
         {
             var data = Encrypt(Encoding.UTF8.GetBytes(text));
-            return encoding == ByteEncoding.Hex ? Hex.ToHexString(data) : Convert.ToBase64String(data);
+            return Convert.ToBase64String(data);
         }
 
         public string Decrypt(string text, ByteEncoding encoding)
         {
-            var data = encoding == ByteEncoding.Hex ? Hex.Decode(text) : Convert.FromBase64String(text);
+            var data = Convert.FromBase64String(text);
             return Encoding.UTF8.GetString(Decrypt(data));
         }
 

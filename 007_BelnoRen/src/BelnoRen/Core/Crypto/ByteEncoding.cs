@@ -5,7 +5,6 @@ namespace BelnoRen.Core.Crypto
     /// </summary>
     public enum ByteEncoding
     {
-        Base64,
-        Hex
+        Base64
     }
 }
