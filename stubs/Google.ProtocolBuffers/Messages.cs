@@ -21,12 +21,8 @@ namespace Google.ProtocolBuffers
         IBuilderLite WeakMergeFrom(ICodedInputStream input);
     }
 
-    public interface IBuilder : IBuilderLite
-    {
-    }
-
     /// <summary>
-    /// A generated message writes itself field by field (WriteTo); equality compares the protobuf encodings.
+    /// A generated message writes itself field by field (WriteTo).
     /// </summary>
     public abstract class GeneratedMessage<TMessage, TBuilder> : IMessage
         where TMessage : GeneratedMessage<TMessage, TBuilder>
@@ -48,23 +44,9 @@ namespace Google.ProtocolBuffers
             output.Flush();
             return stream.ToArray();
         }
-
-        public override bool Equals(object obj)
-        {
-            var other = obj as TMessage;
-            return other != null && System.Linq.Enumerable.SequenceEqual(ToByteArray(), other.ToByteArray());
-        }
-
-        public override int GetHashCode()
-        {
-            int hash = typeof(TMessage).GetHashCode();
-            foreach (byte b in ToByteArray())
-                hash = hash * 31 + b;
-            return hash;
-        }
     }
 
-    public abstract class GeneratedBuilder<TMessage, TBuilder> : IBuilder
+    public abstract class GeneratedBuilder<TMessage, TBuilder> : IBuilderLite
         where TMessage : GeneratedMessage<TMessage, TBuilder>
         where TBuilder : GeneratedBuilder<TMessage, TBuilder>, new()
     {
@@ -78,14 +60,6 @@ namespace Google.ProtocolBuffers
 
         /// <summary>No field is required, so Build never fails.</summary>
         public virtual TMessage Build() { return BuildPartial(); }
-
-        public virtual TBuilder MergeFrom(IMessage other)
-        {
-            var message = other as TMessage;
-            if (message == null)
-                throw new System.ArgumentException("Cannot merge a " + other.GetType().Name + " into a " + typeof(TMessage).Name);
-            return MergeFrom(message);
-        }
 
         public IMessageLite WeakBuild() { return Build(); }
         public IMessageLite WeakBuildPartial() { return BuildPartial(); }

@@ -65,6 +65,7 @@ namespace Backend.Tests
             Assert.StartsWith("Sheet1 was not found in this spreadsheet.", noTab.Message);
             SV_Exception noEmail = Assert.Throws<SV_Exception>(() => new ImportDB(Workbook("Sheet1", new[] { "ClientFolder", "Email" })));
             Assert.StartsWith("Required fields \"ClientFolder, EmailAddress\" not found.", noEmail.Message);
+            Assert.StartsWith("Unable to read XLS import file: ", Assert.Throws<SV_Exception>(() => new ImportDB("")).Message);
         }
 
         [Fact]

@@ -29,7 +29,7 @@ namespace Backend.Tests
             foreach (var format in new[] { ProtoFormats.Pb, ProtoFormats.Json, ProtoFormats.Xml })
             {
                 var read = RoundTrip(sent, format);
-                Assert.Equal(sent, read);
+                Assert.Equal(sent.ToByteArray(), read.ToByteArray());
                 Assert.True(read.Error.Success);
                 Assert.Equal(2, read.Message.ChildrenCount);
                 Assert.Equal(NodeType.File, read.Message.GetChildren(1).NodeType);

@@ -15,7 +15,6 @@ namespace ExcelOleDb
     {
         public static readonly ExcelOleDbFactory Instance = new ExcelOleDbFactory();
         public override DbConnection CreateConnection() { return new ExcelConnection(); }
-        public override DbCommand CreateCommand() { return new ExcelCommand(); }
     }
 
     /// <summary>Errors carry Jet's HRESULTs: -2147217904 for an unknown column, -2147467259 for a missing tab or unreadable file.</summary>
@@ -34,7 +33,7 @@ namespace ExcelOleDb
 
         public override string ConnectionString { get; set; }
         public override string Database { get { return ""; } }
-        public override string DataSource { get { return new DbConnectionStringBuilder { ConnectionString = ConnectionString }["Data Source"] as string; } }
+        public override string DataSource { get { object source; new DbConnectionStringBuilder { ConnectionString = ConnectionString }.TryGetValue("Data Source", out source); return Convert.ToString(source); } }
         public override string ServerVersion { get { return "4.0"; } }
         public override ConnectionState State { get { return state; } }
 
