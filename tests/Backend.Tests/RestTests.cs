@@ -77,7 +77,7 @@ namespace Backend.Tests
                 Assert.Matches("^[A-Z0-9]{6}$", pin);
                 Assert.Throws<SV_AccessDenied>(() => client.CreateDelegatedProtocol("alice@example.com", pin));
                 DelegatedProtocol bob = client.CreateDelegatedProtocol("bob@example.com", pin);
-                Assert.Equal(EffectivePermissionFlags.Write | EffectivePermissionFlags.CreateFolders | EffectivePermissionFlags.Read,
+                Assert.Equal(EffectivePermissionFlags.CreateFolders | EffectivePermissionFlags.Read,
                     bob.Navigate(ClientA, 0).Message.YourPermissions);
             }
         }
@@ -148,7 +148,7 @@ namespace Backend.Tests
 
                 UpdateACE.Builder ace = UpdateACE.CreateBuilder();
                 ace.Principal = "bob@example.com";
-                ace.Permissions = EffectivePermissionFlags.CreateFolders;
+                ace.Permissions = 15;   // ACE bits: Read 1, Write 2, Create 4, Delete 8
                 UpdateNodeRequest.Builder update = UpdateNodeRequest.CreateBuilder();
                 update.UpdateAcl = true;
                 update.Acl = UpdateACL.CreateBuilder().AddAces(ace.Build()).Build();
@@ -159,9 +159,11 @@ namespace Backend.Tests
                 admin.Update(ClientB, new NodeOptions(), change.Build());
 
                 ACE seen = admin.Navigate(ClientB, new NodeOptions { IncludeAcl = true }).Message.Acl.AcesList.Single();
-                Assert.Equal(new object[] { bob.UserId, "Bob Baker (bob@example.com)", PrincipalType.User, EffectivePermissionFlags.CreateFolders },
+                Assert.Equal(new object[] { bob.UserId, "Bob Baker (bob@example.com)", PrincipalType.User, 15 },
                     new object[] { seen.Id, seen.Display, seen.PrincipalType, seen.Permissions });
-                Assert.Equal(EffectivePermissionFlags.Read | EffectivePermissionFlags.CreateFolders, bob.Navigate(ClientB, 0).Message.YourPermissions);
+                Assert.Equal(EffectivePermissionFlags.Read | EffectivePermissionFlags.Write | EffectivePermissionFlags.CreateFiles | EffectivePermissionFlags.CreateFolders
+                    | EffectivePermissionFlags.Delete, bob.Navigate(ClientB, 0).Message.YourPermissions);
+                Assert.Contains("gave you [Read,Create,Write,Delete]", bob.GetUserMessages(ClientB).Message.MessagesList.Single());
                 bob.CreateFolder(ClientB, "Bob", new CreateFolderRequest());
             }
         }

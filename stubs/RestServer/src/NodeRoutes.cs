@@ -73,7 +73,7 @@ namespace RestServer
                 c.S.Need(u, n, P.ManageSecurity);
                 var acl = r.Acl.AcesList.Select(a => c.S.MakeAce(n, a.Principal, a.Permissions)).ToList();
                 foreach (var a in acl.Where(a => a.Type == PrincipalType.User && !n.Acl.Any(o => o.Principal == a.Principal && o.Permissions == a.Permissions)))
-                    c.S.Notify(c.S.FindUser(a.Principal), n.Path, u.Email + " gave you " + P.GetDisplayString(a.Permissions) + " on " + n.Path);
+                    c.S.Notify(c.S.FindUser(a.Principal), n.Path, u.Email + " gave you " + Store.AceDisplay(a.Permissions) + " on " + n.Path);
                 n.Acl = acl;
             }
             if (r.UpdateName || r.UpdateDescription)

@@ -215,8 +215,23 @@ namespace RestServer
             for (var x = n; x != acct; x = x.Parent)
                 foreach (var a in x.Acl)
                     if (a.Type == PrincipalType.User ? a.Principal == u.Id : InGroup(vault, a.Principal, u) || InGroup(acct, a.Principal, u))
-                        p |= a.Permissions;
+                        p |= FromAce(a.Permissions);
             return p;
+        }
+
+        // An ACE holds the clients' bits (SVImport's SVSecurity.*.RWCD, SVAnalyst's lines): Read 1, Write 2, Create 4, Delete 8.
+        // In effective rights Read gives Read, Write gives Write and CreateFiles, Create gives CreateFolders, Delete gives Delete.
+        private static int FromAce(int ace)
+        {
+            return ((ace & 1) != 0 ? P.Read : 0) | ((ace & 2) != 0 ? P.Write | P.CreateFiles : 0)
+                | ((ace & 4) != 0 ? P.CreateFolders : 0) | ((ace & 8) != 0 ? P.Delete : 0);
+        }
+
+        // An ACE's rights named as SVAnalyst shows them (006 SV_Constants.GetPermissionDisplayString; the stand-in doesn't reference 006).
+        public static string AceDisplay(int ace)
+        {
+            var names = new[] { Tuple.Create(1, "Read"), Tuple.Create(4, "Create"), Tuple.Create(2, "Write"), Tuple.Create(8, "Delete") };
+            return "[" + string.Join(",", names.Where(t => (ace & t.Item1) != 0).Select(t => t.Item2)) + "]";
         }
 
         public bool Visible(User u, Node n)
