@@ -5,15 +5,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Text;
 using System.Windows.Forms;
 using PelvaVio.Widgets.Forms;
 using PelvaVio.Widgets.Tools;
 
 #endregion
-
-[assembly: InternalsVisibleTo("Backend.Tests")]
 
 namespace PelvaVio.Widgets.SVAnalyst
 {

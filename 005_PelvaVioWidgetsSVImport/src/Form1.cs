@@ -1,14 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
-using System.Drawing;
 using System.IO;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using PelvaVio.Widgets.Forms;
 using PelvaVio.Widgets.Tools;
-
-[assembly: InternalsVisibleTo("Backend.Tests")]
 
 namespace PelvaVio.Widgets.SVImport
 {
@@ -17,7 +13,7 @@ namespace PelvaVio.Widgets.SVImport
     /// partition choice and the spreadsheet, previews it and provisions its users. Program.Main swallows
     /// exceptions, so every handler shows its own through ErrorMessages.
     /// </summary>
-    public class Form1 : Form
+    public partial class Form1 : Form
     {
         private const string AppName = "SVImport";
 
@@ -29,12 +25,10 @@ namespace PelvaVio.Widgets.SVImport
 
         private BelnoRenDelegate sv;
         private SVTreeView treeView;
-        private TextBox clientIdTextBox, emailTextBox, pinTextBox, rootFolderTextBox, templateFolderTextBox, spreadsheetTextBox, resultTextBox;
-        private CheckBox betaCheckBox, partitionCheckBox;
-        private Button importButton;
 
         public Form1()
         {
+            InitializeComponent();
             try
             {
                 userSettings = (SVImportUserSettings)UserSettings.GetUserSettings(AppName, typeof(SVImportUserSettings));
@@ -45,58 +39,12 @@ namespace PelvaVio.Widgets.SVImport
                 userSettings = new SVImportUserSettings();
             }
 
-            Text = "BelnoRen Provisioning Tool";
-            ClientSize = new Size(640, 470);
-            clientIdTextBox = AddTextBox("Client ID", 12, 12, 190, userSettings.ClientID);
-            betaCheckBox = AddCheckBox("Beta server", 300, 12, userSettings.UseBetaServer);
-            emailTextBox = AddTextBox("E-mail", 12, 42, 190, userSettings.UserEmail);
-            pinTextBox = AddTextBox("PIN", 300, 42, 160, "");
-            AddButton("Sign in", 470, 40, signInButton_Click);
-            rootFolderTextBox = AddTextBox("Clients' root folder in BelnoRen (pick or type)", 320, 100, 308, userSettings.DefaultClientFolderPath);
-            templateFolderTextBox = AddTextBox("Local template folder (empty: no templates)", 320, 150, 228, userSettings.DefaultTemplateFolderPath);
-            AddButton("Browse", 554, 148, templateButton_Click).Width = 74;
-            partitionCheckBox = AddCheckBox("Place new client folders in A-Z partitions", 320, 180, userSettings.usesSubfolderPartitions);
-            spreadsheetTextBox = AddTextBox("Spreadsheet (.xls, .xlsx)", 320, 230, 228, "");
-            AddButton("Browse", 554, 228, spreadsheetButton_Click).Width = 74;
-            importButton = AddButton("Preview and import", 320, 262, importButton_Click);
-            importButton.Width = 150;
-            importButton.Enabled = false;
-            resultTextBox = AddTextBox(null, 12, 330, 616, "Sign in with your client ID, e-mail and PIN (leave the PIN empty to get one).");
-            resultTextBox.Multiline = resultTextBox.ReadOnly = true;
-            resultTextBox.Height = 128;
-            resultTextBox.ScrollBars = ScrollBars.Vertical;
-        }
-
-        private TextBox AddTextBox(string label, int x, int y, int width, string text)
-        {
-            if (label != null)
-            {
-                bool above = x >= 320;
-                Controls.Add(new Label { Text = label, AutoSize = true, Location = above ? new Point(x, y - 18) : new Point(x, y + 3) });
-                if (!above)
-                {
-                    x += 70;
-                    width -= 70;
-                }
-            }
-            TextBox textBox = new TextBox { Location = new Point(x, y), Width = width, Text = text ?? "" };
-            Controls.Add(textBox);
-            return textBox;
-        }
-
-        private CheckBox AddCheckBox(string text, int x, int y, bool isChecked)
-        {
-            CheckBox checkBox = new CheckBox { Text = text, AutoSize = true, Location = new Point(x, y), Checked = isChecked };
-            Controls.Add(checkBox);
-            return checkBox;
-        }
-
-        private Button AddButton(string text, int x, int y, EventHandler click)
-        {
-            Button button = new Button { Text = text, Location = new Point(x, y), Size = new Size(100, 24) };
-            button.Click += click;
-            Controls.Add(button);
-            return button;
+            clientIdTextBox.Text = userSettings.ClientID;
+            betaCheckBox.Checked = userSettings.UseBetaServer;
+            emailTextBox.Text = userSettings.UserEmail;
+            rootFolderTextBox.Text = userSettings.DefaultClientFolderPath;
+            templateFolderTextBox.Text = userSettings.DefaultTemplateFolderPath;
+            partitionCheckBox.Checked = userSettings.usesSubfolderPartitions;
         }
 
         private void SaveSettings()
@@ -122,14 +70,14 @@ namespace PelvaVio.Widgets.SVImport
             string pin = pinTextBox.Text.Trim();
             try
             {
-                sv = new BelnoRenDelegate(clientId, betaCheckBox.Checked);
+                BelnoRenDelegate signIn = new BelnoRenDelegate(clientId, betaCheckBox.Checked);
                 try
                 {
                     if (pin.Length == 0)
                     {
                         pin = UserSettings.GetPIN(clientId, email).PIN;
                     }
-                    sv.ImpersonateUser(email, pin);
+                    signIn.ImpersonateUser(email, pin);
                 }
                 catch (Exception)
                 {
@@ -138,7 +86,7 @@ namespace PelvaVio.Widgets.SVImport
                         throw;
                     }
                     // No PIN typed and no saved one that still works: the portal page approves the app and shows one.
-                    string url = sv.GetPinRequestUrl(email);
+                    string url = signIn.GetPinRequestUrl(email);
                     resultTextBox.Text = "Approve " + AppName + " on this page, then type the PIN it shows and sign in again:"
                                          + Environment.NewLine + url;
                     try
@@ -151,6 +99,7 @@ namespace PelvaVio.Widgets.SVImport
                     }
                     return;
                 }
+                sv = signIn;
                 userPINInfo = new SVUserPINInfo { UserEmail = email, PIN = pin };
                 UserSettings.SavePIN(clientId, userPINInfo);
                 SaveSettings();
