@@ -3,6 +3,7 @@ using System.Configuration;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Security;
 using System.Threading;
@@ -139,6 +140,35 @@ namespace Backend.Tests
                 Assert.Equal(15, StandIn.AcePermissions(sv, "Acme/Clients/Imported/B/Baker Bakery/Payroll/Tax", "bob@example.com"));
                 Assert.Equal(1, StandIn.AcePermissions(sv, "Acme/Clients/Imported/A/Able Analytics/Tax", "alice@example.com"));
                 sv.Navigate("/nodes/grp/accounts/Acme/vaults/Clients/groups/Vault Full Access/alice@example.com", 0);
+            }
+        }
+
+        [Fact]
+        public void AFailedSignInKeepsTheSessionShown()
+        {
+            using (StandIn standIn = StandIn.Start())
+            using (Form1 form = new Form1())
+            {
+                BelnoRenDelegate signedIn = standIn.Delegate("admin@example.com");
+                Func<string, FieldInfo> field = name => typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+                field("sv").SetValue(form, signedIn);
+                ((TextBox)field("clientIdTextBox").GetValue(form)).Text = StandIn.PublicClientId;
+                ((TextBox)field("emailTextBox").GetValue(form)).Text = "admin@example.com";
+                ((TextBox)field("pinTextBox").GetValue(form)).Text = "WRONG";
+                form.Show();
+                ErrorMessages.EnableSilentMode();
+                ErrorMessages.ResetErrorMessages();
+                try
+                {
+                    ((Button)field("signInButton").GetValue(form)).PerformClick();
+                    Assert.Equal(1, ErrorMessages.GetErrorCount());
+                    Assert.Same(signedIn, field("sv").GetValue(form));
+                }
+                finally
+                {
+                    ErrorMessages.DisableSilentMode();
+                    ErrorMessages.ResetErrorMessages();
+                }
             }
         }
     }
