@@ -21,6 +21,12 @@ namespace Backend.Tests
             return tree;
         }
 
+        // The tree's right-click menu, as a right click shows it.
+        private static ContextMenuStrip Menu(SVTreeView tree)
+        {
+            return (ContextMenuStrip)typeof(SVTreeView).GetField("rightClickMenuStrip", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tree);
+        }
+
         private static string[] Names(TreeNodeCollection nodes)
         {
             return nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
@@ -80,9 +86,7 @@ namespace Backend.Tests
                 Assert.DoesNotContain("New Folder", ServerNames(sv, "Acme/Clients"));
 
                 // Delete from the context menu removes the (non-root) node and the folder.
-                ContextMenuStrip menu = (ContextMenuStrip)typeof(SVTreeView)
-                    .GetField("rightClickMenuStrip", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tree);
-                menu.Items[2].PerformClick();
+                Menu(tree).Items[2].PerformClick();
                 Assert.Equal(new[] { "Client A", "Client B" }, Names(clients.Nodes));
                 Assert.DoesNotContain("Invoices", ServerNames(sv, "Acme/Clients"));
             }
@@ -116,9 +120,7 @@ namespace Backend.Tests
                     }
                 };
                 timer.Start();
-                ContextMenuStrip menu = (ContextMenuStrip)typeof(SVTreeView)
-                    .GetField("rightClickMenuStrip", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tree);
-                menu.Items.Cast<ToolStripItem>().Single(i => i.Text == "Search").PerformClick();
+                Menu(tree).Items.Cast<ToolStripItem>().Single(i => i.Text == "Search").PerformClick();
                 Assert.Contains("Tax: <Not a file>", shown);
                 Assert.DoesNotContain("Client B", shown);
             }
