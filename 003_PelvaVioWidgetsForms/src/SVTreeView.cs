@@ -166,6 +166,8 @@ namespace PelvaVio.Widgets.Forms
             SVAppTracker.EventTrack(appGroup, newFolderEvent);
             if (SelectedNode.ImageIndex == FileIcon)
                 return;
+            // Loads the children first, so a later expand does not add the new folder again.
+            SelectedNode.Expand();
             string newFolderName = "";
             if (SelectedNode.ImageIndex == AccountIcon)
                 newFolderName = "New Vault";

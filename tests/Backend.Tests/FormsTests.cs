@@ -89,6 +89,12 @@ namespace Backend.Tests
                 Menu(tree).Items[2].PerformClick();
                 Assert.Equal(new[] { "Client A", "Client B" }, Names(clients.Nodes));
                 Assert.DoesNotContain("Invoices", ServerNames(sv, "Acme/Clients"));
+
+                // New Folder on a folder that was never expanded lists each child once.
+                TreeNode clientB = clients.Nodes[1];
+                tree.SelectedNode = clientB;
+                tree.NewFolder();
+                Assert.Equal(new[] { "New Folder" }, Names(clientB.Nodes));
             }
         }
 
