@@ -129,6 +129,7 @@ namespace PelvaVio.Widgets.SVAnalyst
             {
                 if (analyzeForm.ShowDialog() != DialogResult.OK)
                 {
+                    resultTextBox.Text = "Analysis stopped.";
                     return;
                 }
                 StringBuilder text = new StringBuilder();

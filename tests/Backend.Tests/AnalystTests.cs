@@ -1,4 +1,6 @@
+using System;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using BelnoRen.Core;
@@ -14,7 +16,7 @@ namespace Backend.Tests
     {
         // Runs AnalyzePermissionsForm as Form1 does (its ShowDialog starts the worker) and returns each user's lines.
         private static string[][] Analyze(StandIn standIn, string signedIn, string root, string[] users, bool subfolders,
-                                          out AnalyzePermissionsForm form, bool cancel = false)
+                                          out AnalyzePermissionsForm form)
         {
             BelnoRenDelegate sv = standIn.Delegate(signedIn);
             SynchronizationContext saved = SynchronizationContext.Current;
@@ -23,8 +25,6 @@ namespace Backend.Tests
             try
             {
                 form = new AnalyzePermissionsForm(sv, root, users, subfolders);
-                if (cancel)
-                    standIn.CancelWhenShown(form);
                 form.ShowDialog();
                 return form.DialogResult != DialogResult.OK ? null : form.UsersPermissions
                     .Select(l => l.Select(p => p.folderPath + "|" + p.permissions + "|" + p.permissionDisplay).ToArray()).ToArray();
@@ -53,7 +53,7 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void AnalysisStopsAtRootWithoutSubfoldersAndAbortsForNonAdminOrCancel()
+        public void AnalysisStopsAtRootWithoutSubfoldersAndAbortsForNonAdmin()
         {
             using (StandIn standIn = StandIn.Start())
             {
@@ -67,10 +67,38 @@ namespace Backend.Tests
                 Assert.Null(Analyze(standIn, "bob@example.com", "Acme/Clients", new[] { "bob@example.com" }, true, out form));
                 Assert.Equal(DialogResult.Abort, form.DialogResult);
                 Assert.IsType<SV_AccessDenied>(form.AbortException);
+            }
+        }
 
-                // Cancel pressed while the admin list is read: the dialog ends with Cancel, not with partial results.
-                Assert.Null(Analyze(standIn, "admin@example.com", "Acme/Clients", new[] { "bob@example.com" }, true, out form, true));
-                Assert.Equal(DialogResult.Cancel, form.DialogResult);
+        [Fact]
+        public void ACancelledAnalysisReplacesTheLastResultWithStopped()
+        {
+            using (StandIn standIn = StandIn.Start())
+            using (Form1 form = new Form1())
+            {
+                Func<string, FieldInfo> field = name => typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+                field("sv").SetValue(form, standIn.Delegate("admin@example.com"));
+                ((TextBox)field("rootTextBox").GetValue(form)).Text = "Acme/Clients";
+                ((TextBox)field("usersTextBox").GetValue(form)).Text = "bob@example.com";
+                TextBox result = (TextBox)field("resultTextBox").GetValue(form);
+                Button analyze = (Button)field("analyzeButton").GetValue(form);
+                analyze.Enabled = true;
+                form.Show();
+                SynchronizationContext saved = SynchronizationContext.Current;
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                try
+                {
+                    analyze.PerformClick();
+                    Assert.Contains("Root type: Vault", result.Text);
+                    // Cancel pressed while the admin list is read: the dialog ends with Cancel, not with partial results.
+                    standIn.CancelWhenShown<AnalyzePermissionsForm>();
+                    analyze.PerformClick();
+                    Assert.Equal("Analysis stopped.", result.Text);
+                }
+                finally
+                {
+                    SynchronizationContext.SetSynchronizationContext(saved);
+                }
             }
         }
     }

@@ -87,7 +87,7 @@ namespace Backend.Tests
                 defaultTemplateFolder = RepoPath("stubs/RestServer/sample-template")
             });
             if (cancel)
-                standIn.CancelWhenShown(form);
+                standIn.CancelWhenShown<ImportUsersForm>();
             try
             {
                 result = form.ShowDialog();

@@ -77,16 +77,22 @@ namespace Backend.Tests
             return sv;
         }
 
-        // Each request waits until the dialog's Cancel has been pressed, so its job meets the cancel at its next check.
-        public void CancelWhenShown(Form dialog)
+        // Each request waits until the next shown T dialog's Cancel has been pressed, so its job meets the cancel at its next check.
+        public void CancelWhenShown<T>() where T : Form
         {
             ManualResetEvent pressed = new ManualResetEvent(false);
             _server.Log = line => pressed.WaitOne(30000);
-            dialog.Shown += (sender, e) =>
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
             {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialog == null)
+                    return;
+                timer.Dispose();
                 dialog.Controls.OfType<Button>().Single(b => b.Text == "Cancel").PerformClick();
                 pressed.Set();
             };
+            timer.Start();
         }
 
         public static int AcePermissions(BelnoRenDelegate sv, string folder, string email)
