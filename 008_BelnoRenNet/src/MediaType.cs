@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
 
 namespace BelnoRen.Net
@@ -50,7 +51,7 @@ namespace BelnoRen.Net
             {
                 decimal q = (decimal)1.0;
 
-                if (decimal.TryParse(sQ, out q) && q >= 0 && q <= (decimal)1.0)
+                if (decimal.TryParse(sQ, NumberStyles.Number, CultureInfo.InvariantCulture, out q) && q >= 0 && q <= (decimal)1.0)
                     this.Quality = q;
             }
         }
@@ -74,18 +75,22 @@ namespace BelnoRen.Net
 
             for (int i = 1; i < tParts.Length; i++)
             {
+                // A part without '=', such as the empty one after a trailing ';', is skipped.
                 var nvp = tParts[i].Split('=');
+                if (nvp.Length < 2) continue;
                 nvp[0] = nvp[0].Trim();
                 nvp[1] = nvp[1].Trim();
 
-                // "q" is also kept as a parameter, so it is printed and takes part in equality.
-                if (nvp[0] == "q")
+                // "q" is also kept as a parameter, so it is printed and takes part in equality. As in
+                // the other constructor, an unparsable or out-of-range "q" leaves 1.0.
+                decimal q;
+                if (nvp[0] == "q" && decimal.TryParse(nvp[1], NumberStyles.Number, CultureInfo.InvariantCulture, out q) && q >= 0 && q <= (decimal)1.0)
                 {
-                    this.Quality = decimal.Parse(nvp[1]);
+                    this.Quality = q;
                 }
 
-                // A repeated key, e.g. "a=1;a=2", makes Add throw.
-                _parameters.Add(nvp[0], nvp[1]);
+                // A repeated key, e.g. "a=1;a=2", keeps the last value.
+                _parameters[nvp[0]] = nvp[1];
             }
         }
 

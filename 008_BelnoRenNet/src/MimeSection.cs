@@ -42,22 +42,22 @@ namespace BelnoRen.Net
                         var bytes = ms.ToArray();
                         var header = ASCIIEncoding.ASCII.GetString(bytes);
                         // Splits only on the first colon, so values that contain colons stay
-                        // whole. Header names are compared case-sensitively.
+                        // whole. Header names are compared ignoring case.
                         var tmps = header.Split(new char[] { ':' }, 2);
                         if (tmps.Length == 2)
                         {
-                            if (tmps[0] == Constants.ContentType)
+                            if (string.Equals(tmps[0], Constants.ContentType, System.StringComparison.OrdinalIgnoreCase))
                             {
                                 ContentType = new MediaType(tmps[1].Trim());
                             }
                             // Form-Data; name="name"
-                            else if (tmps[0] == "Content-Disposition")
+                            else if (string.Equals(tmps[0], "Content-Disposition", System.StringComparison.OrdinalIgnoreCase))
                             {
                                 ContentDisposition = tmps[1].Trim();
                                 var tmps2 = ContentDisposition.Split(new char[] { ';' });
-                                // Only a lowercase "form-data" disposition that has parameters
+                                // Only a "form-data" disposition (in any case) that has parameters
                                 // sets the form-data fields.
-                                if (tmps2.Length > 1 && tmps2[0] == "form-data")
+                                if (tmps2.Length > 1 && string.Equals(tmps2[0], "form-data", System.StringComparison.OrdinalIgnoreCase))
                                 {
                                     IsFormData = true;
                                     for (int i = 1; i < tmps2.Length; i++)
@@ -81,9 +81,10 @@ namespace BelnoRen.Net
                     }
                     else
                     {
-                        // A CR that is not followed by LF is kept as data. The byte that follows
-                        // it is not written here, so it is dropped.
+                        // A CR that is not followed by LF is kept as data, and so is the byte
+                        // that follows it.
                         ms.WriteByte(0x0D);
+                        ms.WriteByte((byte)read);
                         if (read != 0x0D)
                         {
                             seenCR = false;

@@ -64,7 +64,7 @@ namespace BelnoRen.Net
 
             _mime = mime.Trim();
 
-            if (!string.IsNullOrEmpty(mime))
+            if (!string.IsNullOrEmpty(_mime))
             {
                 // Only the first two pieces are used, so "a/b/c" gives type "a" and subtype "b".
                 string[] typeToSubtype = _mime.Split('/');

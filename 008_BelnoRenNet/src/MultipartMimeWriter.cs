@@ -23,10 +23,10 @@ namespace BelnoRen.Net
         }
 
         /// <summary>
-        /// The boundary is the 16 raw bytes of a new Guid, so each writer uses its own boundary.
-        /// The bytes are written as they are, without text encoding.
+        /// The boundary is the 32 hex digits of a new Guid in ASCII, so each writer uses its own
+        /// boundary.
         /// </summary>
-        public MultipartMimeWriter(Stream s, UploadStyle style) : this(s, Guid.NewGuid().ToByteArray())
+        public MultipartMimeWriter(Stream s, UploadStyle style) : this(s, System.Text.Encoding.ASCII.GetBytes(Guid.NewGuid().ToString("N")))
         {
             UploadStyle = style;
         }
@@ -35,7 +35,7 @@ namespace BelnoRen.Net
         {
             Stream = s;
 
-            // A boundary must be 1 to 71 bytes long. The 16 bytes of a Guid always pass this
+            // A boundary must be 1 to 71 bytes long. The 32 digits of a Guid always pass this
             // check.
             if (boundary.Length < 1 || boundary.Length > 71)
             {
@@ -45,7 +45,7 @@ namespace BelnoRen.Net
             for (int i = 0; i < boundary.Length; ++i)
             {
                 // we don't support any exotic boundaries
-                if (boundary[i] > 255)
+                if (boundary[i] < 0x21 || boundary[i] > 0x7E)
                 {
                     throw new ArgumentException();
                 }

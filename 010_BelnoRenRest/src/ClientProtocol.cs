@@ -28,9 +28,9 @@ namespace BelnoRen.Rest
 
         public BasicUserInfoResponse StatUser(string userEmail)
         {
-            // The email is appended to the path unescaped, so characters that are special in URLs
-            // end up in the path as they are.
-            var ctx = Client.Open(@"/auto/usr/" + userEmail, HttpMethods.GET.ToString(), null);
+            // The email is escaped as one path segment, so characters that are special in URLs
+            // stay part of the address.
+            var ctx = Client.Open(@"/auto/usr/" + Uri.EscapeDataString(userEmail), HttpMethods.GET.ToString(), null);
             return ctx.ReadPayload<BasicUserInfoResponse>();
         }
 
@@ -69,7 +69,7 @@ namespace BelnoRen.Rest
 
             // Same path as StatUser; only the method differs, with GET reading user info and POST
             // asking for an email.
-            var ctx = nlm.Open(@"/auto/usr/" + userEmail, HttpMethods.POST.ToString(), null);
+            var ctx = nlm.Open(@"/auto/usr/" + Uri.EscapeDataString(userEmail), HttpMethods.POST.ToString(), null);
             ctx.WritePayload(rqst);
             SendEmailResponse resp = ctx.ReadPayload<SendEmailResponse>();
 

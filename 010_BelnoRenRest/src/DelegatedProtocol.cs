@@ -42,15 +42,16 @@ namespace BelnoRen.Rest {
             // looked up. If the key or its "Content Type" value is missing, "application/unknown"
             // is returned.
             string ext = Path.GetExtension(localFileName).ToLower();
-            RegistryKey regKey = Registry.ClassesRoot.OpenSubKey(ext);
-            if (regKey != null && regKey.GetValue("Content Type") != null) {
-                mimeType = regKey.GetValue("Content Type").ToString();
+            using (RegistryKey regKey = Registry.ClassesRoot.OpenSubKey(ext)) {
+                if (regKey != null && regKey.GetValue("Content Type") != null) {
+                    mimeType = regKey.GetValue("Content Type").ToString();
+                }
             }
             return mimeType;
         }
 
         public UserMessageResponse GetUserMessages() {
-            var uri = new AbsolutePath("/auto/usr").Append(UserEmail).Append("msg");
+            var uri = new AbsolutePath("/auto/usr").Append(Uri.EscapeDataString(UserEmail)).Append("msg");
             var response = Client.Open(uri.ToString(), HttpMethods.GET.ToString(), null);
             var messages = response.ReadPayload<UserMessageResponse>();
             return messages;
@@ -58,7 +59,7 @@ namespace BelnoRen.Rest {
 
         public UserMessageResponse GetUserMessages(AbsolutePath ctxUri)
         {
-            var uri = new AbsolutePath("/auto/usr").Append(UserEmail).Append("msg");
+            var uri = new AbsolutePath("/auto/usr").Append(Uri.EscapeDataString(UserEmail)).Append("msg");
             // The context path is sent as the "context" query parameter, so only the messages for
             // that context are requested.
             var q = new NameValueCollection { { "context", ctxUri.ToString() } };
@@ -361,9 +362,11 @@ namespace BelnoRen.Rest {
                     throw new InvalidOperationException();
                 }
             }
-            // The download is copied one byte at a time. The remote stream is never disposed here.
+            // The download is copied one byte at a time. The remote stream is disposed at the end,
+            // also when the local file can't be created.
             int readByte = -1;
             var readResult = ReadFile(remotePath);
+            using(readResult.Stream)
             using(Stream writer = File.Create(localPath, 1024)) {
                 while((readByte = readResult.Stream.ReadByte()) != -1) {
                     writer.WriteByte((byte)readByte);

@@ -24,7 +24,7 @@ namespace BelnoRen.Rest
 
         public string GetPinRequestEndpoint(string userEmail)
         {
-            var ctx = Client(null).Open(@"/auto/usr/" + userEmail, HttpMethods.GET.ToString(), null);
+            var ctx = Client(null).Open(@"/auto/usr/" + System.Uri.EscapeDataString(userEmail), HttpMethods.GET.ToString(), null);
             return ctx.ReadPayload<BasicUserInfoResponse>().Message.AuthorizationUri;
         }
 

@@ -148,15 +148,16 @@ namespace Backend.Tests
             using (StandIn standIn = StandIn.Start())
             {
                 ClientProtocol client = standIn.ServiceClient();
-                SignUpNewUserRequest signUp = new SignUpNewUserRequest.Builder { Email = "dave@example.com", FirstName = "Dave", LastName = "Dunn" }.Build();
+                // A '/' is allowed in an address and stays part of it in the request path.
+                SignUpNewUserRequest signUp = new SignUpNewUserRequest.Builder { Email = "dave/dunn@example.com", FirstName = "Dave", LastName = "Dunn" }.Build();
                 string id = client.SignUpNewUser(signUp).Message.Id;
-                Assert.Equal(id, client.StatUser("dave@example.com").Message.Id);
+                Assert.Equal(id, client.StatUser("dave/dunn@example.com").Message.Id);
                 Assert.Throws<SV_ObjectAlreadyExists>(() => client.SignUpNewUser(signUp));
 
-                client.RequestEmail("dave@example.com", new SendEmailRequest.Builder { Type = EmailRequestType.Activate }.Build());
-                DelegatedProtocol dave = standIn.SignIn("dave@example.com");
+                client.RequestEmail("dave/dunn@example.com", new SendEmailRequest.Builder { Type = EmailRequestType.Activate }.Build());
+                DelegatedProtocol dave = standIn.SignIn("dave/dunn@example.com");
                 Assert.Contains("Activate", dave.GetUserMessages().Message.MessagesList.Single());
-                Assert.Single(dave.GetUserMessages(new AbsolutePath("/auto/usr/dave@example.com")).Message.MessagesList);
+                Assert.Single(dave.GetUserMessages(new AbsolutePath("/auto/usr/dave/dunn@example.com")).Message.MessagesList);
                 Assert.Empty(dave.GetUserMessages(ClientA).Message.MessagesList);
                 Assert.Throws<SV_ObjectNotFound>(() => client.RequestEmail("nobody@example.com", new SendEmailRequest.Builder { Type = EmailRequestType.PasswordReset }.Build()));
             }
@@ -178,6 +179,11 @@ namespace Backend.Tests
                     Assert.Equal("mine", File.ReadAllText(local));
                     bob.DownloadFile(Readme, local, true);
                     Assert.Equal("hello", File.ReadAllText(local));
+                    // A local file that can't be created still releases the download's connection.
+                    string missing = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "x.txt");
+                    for (int i = 0; i < 2; i++)
+                        Assert.Throws<DirectoryNotFoundException>(() => bob.DownloadFile(Readme, missing, false));
+                    Assert.Equal("hello", Text(bob, Readme));
                 }
                 finally
                 {

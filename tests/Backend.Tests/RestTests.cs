@@ -1,9 +1,13 @@
 using System;
+using System.Collections.Specialized;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Threading;
 using BelnoRen.Core;
 using BelnoRen.Net;
+using BelnoRen.Net.Http;
 using BelnoRen.Proto;
 using BelnoRen.Rest;
 using Org.BouncyCastle.Crypto;
@@ -135,6 +139,32 @@ namespace Backend.Tests
                 alice.PostFile(ClientA, request.Build(), new MemoryStream(new byte[] { 13, 10, 2 }), style);
                 Assert.Equal(new byte[] { 13, 10, 2 }, Read(alice, ClientA.Append("data.bin")));
             }
+        }
+
+        [Fact]
+        public void HeaderQueryAndBoundaryTextIsWellFormed()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal(0.5m, new MediaType("application/json; q=0.5").Quality);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Equal(1.0m, new MediaType("text/xml; q=high").Quality);
+            Assert.Equal(MimeTypes.ApplicationJson, new MediaType("application/json;").Type);
+            Assert.Equal("2", new MediaType("text/plain; a=1; a=2")["a"]);
+            Assert.Equal("children=1", WebRequestInfo.ConstructQueryString(new NameValueCollection { { "children", "1" }, { "search", null } }, "&", true));
+
+            // The closing delimiter "--boundary--" is one line of printable ASCII.
+            MemoryStream body = new MemoryStream();
+            new MultipartMimeWriter(body).Complete();
+            byte[] delimiter = body.ToArray();
+            Assert.Equal(new byte[] { 13, 10 }, delimiter.Skip(delimiter.Length - 2));
+            Assert.All(delimiter.Take(delimiter.Length - 2), b => Assert.InRange(b, (byte)0x21, (byte)0x7E));
         }
 
         [Fact]

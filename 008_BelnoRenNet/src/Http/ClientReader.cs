@@ -93,9 +93,9 @@ namespace BelnoRen.Net.Http
         }
 
         /// <summary>
-        /// This is the length of the request, not of the response.
+        /// This is the length of the response.
         /// </summary>
-        public long ContentLength { get { return _request.ContentLength; } }
+        public long ContentLength { get { return Response.ContentLength; } }
         public string Noun { get { return _request.RequestUri.ToString(); } }
     }
 }

@@ -64,11 +64,19 @@ namespace BelnoRen.Net.Http
                 Encoding = Encoding
             };
 
-            format.Write(Writer.Stream, payload);
-            Writer.Stream.Flush();
-            // Closing the stream ends the request body; the stream cannot be written again
-            // afterwards.
-            Writer.Stream.Close();
+            try
+            {
+                format.Write(Writer.Stream, payload);
+                Writer.Stream.Flush();
+                // Closing the stream ends the request body; the stream cannot be written again
+                // afterwards.
+                Writer.Stream.Close();
+            }
+            catch
+            {
+                Writer.Abort();
+                throw;
+            }
         }
 
         public void WritePayload(IMessage payload, Stream stream)

@@ -42,7 +42,7 @@ namespace BelnoRen.Net.Http
             var items = new System.Collections.Generic.List<string>();
             for (int i = 0; i < parameters.Count; i++)
             {
-                foreach (var value in parameters.GetValues(i))
+                foreach (var value in parameters.GetValues(i) ?? new string[0])
                 {
                     var wrtValue = omitEmpty ? !string.IsNullOrEmpty(value) : true;
                     if (wrtValue)

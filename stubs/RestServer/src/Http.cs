@@ -69,7 +69,7 @@ namespace RestServer
         {
             try
             {
-                Log?.Invoke(hc.Request.HttpMethod + " " + hc.Request.RawUrl);
+                Log?.Invoke(hc.Request.HttpMethod + " " + hc.Request.RawUrl + " " + hc.Request.ContentType);
                 var request = new ListenerRequest(hc.Request);
                 var service = _routes.Create(new NetContext(request, new ListenerResponse(hc.Response)));
                 if (service.RequiresAuth == RequiresAuthEnum.True && !request.Auth.HasCredentials)
@@ -146,7 +146,8 @@ namespace RestServer
         public bool AcceptGZip { get { return (_r.Headers["Accept-Encoding"] ?? "").Contains("gzip"); } }
         public MimeTypes[] Accept { get { return new AcceptParser(_r.Headers["Accept"]).Types; } }
         public string Noun { get { return Uri.UnescapeDataString(_r.Url.AbsolutePath); } }
-        public Uri Url { get { return _r.Url; } }
+        // From the raw request line: Mono's Url has already unescaped "%2F" inside a segment.
+        public Uri Url { get { return new Uri(_r.Url, _r.RawUrl); } }
         public NameValueCollection Query { get; private set; }
         public string Verb { get { return _r.HttpMethod; } }
         public MimeTypes ContentType { get { return (MimeTypes)_r.ContentType; } }

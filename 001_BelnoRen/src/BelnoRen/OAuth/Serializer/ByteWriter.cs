@@ -76,7 +76,7 @@ namespace BelnoRen.OAuth.Serializer
         //used for byte streams
         public void Write(byte [] b, int index, int length )
         {
-            for(int i = index ; i < length ; ++i )
+            for(int i = index ; i < index + length ; ++i )
             {
                 _array[_position++] = b[i];
             }
