@@ -259,9 +259,19 @@ namespace PelvaVio.Widgets.Forms
                 else
                 {
                     Cursor.Current = Cursors.WaitCursor;
-                    // The second DeleteNode is not inside the try, so its exceptions go to the
-                    // caller.
-                    sv.DeleteNode(path, false);
+                    // The second DeleteNode has its own try, so a failure is shown like the
+                    // first one's and the cursor is restored.
+                    try
+                    {
+                        sv.DeleteNode(path, false);
+                    }
+                    catch (Exception ex)
+                    {
+                        Cursor.Current = savedCursor;
+                        message = String.Format("Deleting {0}: {1}", nodeDescriptor, SelectedNode.FullPath);
+                        ErrorMessages.Show(ex, message);
+                        return;
+                    }
                 }
             }
             catch (Exception ex)
@@ -932,6 +942,7 @@ namespace PelvaVio.Widgets.Forms
                 {
                     ErrorMessages.Show(msg, "Picking a BelnoRen node", true);
                     e.Cancel = true;
+                    return;
                 }
             }
             // The cascade only applies when enabled, and not while AfterCheck is unchecking

@@ -239,7 +239,7 @@ namespace PelvaVio.Widgets.Forms {
 				bytesUploadedMBs=cumulativeBytesUploadedSoFar;
 				bytesTotalMBs=totalSizeOfAllFiles;
 				progMessage=bytesProgressMessage;
-				if(1<totalSizeOfAllFiles/100000) {
+				if(1<totalSizeOfAllFiles/100000.0) {
 					bytesUploadedMBs/=1048576.0;
 					bytesTotalMBs/=1048576.0;
 					progMessage=mbProgressMessage;

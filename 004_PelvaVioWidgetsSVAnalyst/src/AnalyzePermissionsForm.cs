@@ -269,7 +269,8 @@ namespace PelvaVio.Widgets.SVAnalyst
             BuildMainStatusMessage();
             if (BuildAccountAdminList())
             {
-                // we had a problem building the admin list - exit now
+                // we had a problem building the admin list - exit now, as stopped
+                e.Cancel = true;
                 return;
             }
 
@@ -292,7 +293,11 @@ namespace PelvaVio.Widgets.SVAnalyst
                 }
             }
 
-            this._BuildUsersPermissionsList(this.rootFolder);
+            // A node without manage-security rights stops the walk: the results are incomplete.
+            if (this._BuildUsersPermissionsList(this.rootFolder))
+            {
+                e.Cancel = true;
+            }
         }
 
         private void initUserPermissions()

@@ -187,6 +187,7 @@ namespace PelvaVio.Widgets.SVImport
                                 // is counted neither as a success nor as an error.
                                 if (Result_UserWantsToAbort == ProvisionFoldersForUser(importSettings.destinationFolder, user))
                                 {
+                                    e.Cancel = true;
                                     break;
                                 }
                                 // do not need to reset the uploaded files collection for unique templates

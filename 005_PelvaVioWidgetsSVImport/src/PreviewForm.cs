@@ -109,7 +109,7 @@ namespace PelvaVio.Widgets.SVImport
                                         )
                                         WriteText(@"\tab => INVALID LICENSE TYPE. Default License Type of GUEST will be used for this user.", 0);
                                 }
-                                WriteText(@"\tab ClientFolder: " + reader["ClientFolder"].ToString());
+                                WriteText(@"\tab ClientFolder: " + reader["ClientFolder"].ToString().Replace("\\", "\\\\"));
                                 if (importDB.HasSubsidiaries && !string.IsNullOrEmpty(reader["Subsidiary"].ToString()) )
                                 {
                                     WriteText(@"\tab Subsidiary: " + reader["Subsidiary"].ToString());
@@ -148,8 +148,9 @@ namespace PelvaVio.Widgets.SVImport
                                     {
                                         // The row's Template value is passed as a search pattern
                                         // under the form's template folder, so wildcards in the
-                                        // cell match. An empty result is counted as an error.
-                                        string[] templateSubdirectories = Directory.GetDirectories(form.TemplateFolder, templateFolder);
+                                        // cell match. An empty result, or a template folder that is
+                                        // empty or missing, is counted as an error.
+                                        string[] templateSubdirectories = Directory.Exists(form.TemplateFolder) ? Directory.GetDirectories(form.TemplateFolder, templateFolder) : new string[0];
                                         if (templateSubdirectories.Length == 0)
                                         {
                                             WriteText(@"\tab => Unable to locate user's template subdirectory: " + templateFolder.Replace("\\", "\\\\"), 1);

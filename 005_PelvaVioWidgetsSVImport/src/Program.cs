@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace PelvaVio.Widgets.SVImport
 {
     /// <summary>
-    /// Application entry point. Any exception escaping the main form is swallowed and the process
-    /// exits with no message.
+    /// Application entry point. Any exception escaping the main form is shown, and the process
+    /// exits with code 1.
     /// </summary>
     static class Program
     {
@@ -21,8 +21,10 @@ namespace PelvaVio.Widgets.SVImport
             {
                 Application.Run(new Form1());
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                PelvaVio.Widgets.Forms.ErrorMessages.Show(ex);
+                Environment.ExitCode = 1;
             }
         }
     }

@@ -470,7 +470,7 @@ namespace PelvaVio.Widgets.Tools
             foreach (BelnoRen.Proto.ACE currentAce in folderAcl.AcesList)
             {
                 // first identify if this is the user...
-                if (0 <= currentAce.Display.IndexOf(user, StringComparison.CurrentCultureIgnoreCase))
+                if (string.Equals(currentAce.Email, user, StringComparison.CurrentCultureIgnoreCase))
                 {
                     // it's the user...
                     userIsAlreadyInFolder = true;
@@ -543,7 +543,7 @@ namespace PelvaVio.Widgets.Tools
                 folderAclPerm.Principal = currentAce.Id;
                 folderAclPerm.Permissions = currentAce.Permissions;
                 // first identify if this is the user...
-                if (0 <= currentAce.Display.IndexOf(user, StringComparison.CurrentCultureIgnoreCase))
+                if (string.Equals(currentAce.Email, user, StringComparison.CurrentCultureIgnoreCase))
                 {
                     foundUser = true;
                     if (0 == permissions)

@@ -133,10 +133,11 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void RefusedNewFolderIsCountedInSilentModeAndAddsNoNode()
+        public void RefusedNewFolderOrDeleteIsCountedInSilentModeAndChangesNoNode()
         {
             using (StandIn standIn = StandIn.Start())
             using (Form form = new Form())
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
             {
                 SVTreeView tree = ShowTree(form, standIn.Delegate("bob@example.com"));
                 tree.Nodes[0].Expand();
@@ -149,6 +150,19 @@ namespace Backend.Tests
                     tree.SelectedNode = clients;
                     tree.NewFolder();
                     Assert.Equal(1, ErrorMessages.GetErrorCount());
+                    Assert.Equal(new[] { "Client A", "Client B" }, Names(clients.Nodes));
+
+                    // Bob answers Yes to deleting Client A although it isn't empty; he has no right to delete it.
+                    timer.Tick += (sender, e) =>
+                    {
+                        Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != form && f.Visible);
+                        if (box != null)
+                            box.DialogResult = DialogResult.Yes;
+                    };
+                    timer.Start();
+                    tree.SelectedNode = clients.Nodes[0];
+                    Menu(tree).Items[2].PerformClick();
+                    Assert.Equal(2, ErrorMessages.GetErrorCount());
                     Assert.Equal(new[] { "Client A", "Client B" }, Names(clients.Nodes));
                 }
                 finally

@@ -70,8 +70,8 @@ namespace Backend.Tests
         }
 
         // Imports the sample workbook into Acme\Clients\Imported (partitioned) as Form1 runs it: ImportUsersForm's own ShowDialog
-        // starts the worker.
-        private static ImportUsersForm Import(StandIn standIn, BelnoRenDelegate sv, bool cancel, out DialogResult result)
+        // starts the worker. cancel, when given, runs just before.
+        private static ImportUsersForm Import(StandIn standIn, BelnoRenDelegate sv, Action cancel, string templates, out DialogResult result)
         {
             sv.CreateFolder("Acme\\Clients", "Imported");
             ImportDB db = new ImportDB(RepoPath("stubs/RestServer/sample-import.xlsx"));
@@ -84,10 +84,10 @@ namespace Backend.Tests
                 expectedUserCount = 3,
                 destinationFolder = "Acme\\Clients\\Imported",
                 destinationIsPartitioned = true,
-                defaultTemplateFolder = RepoPath("stubs/RestServer/sample-template")
+                defaultTemplateFolder = templates
             });
-            if (cancel)
-                standIn.CancelWhenShown<ImportUsersForm>();
+            if (cancel != null)
+                cancel();
             try
             {
                 result = form.ShowDialog();
@@ -106,9 +106,56 @@ namespace Backend.Tests
             using (StandIn standIn = StandIn.Start())
             {
                 DialogResult result;
-                ImportUsersForm form = Import(standIn, standIn.Delegate("admin@example.com"), true, out result);
+                ImportUsersForm form = Import(standIn, standIn.Delegate("admin@example.com"), () => standIn.CancelWhenShown<ImportUsersForm>(),
+                    RepoPath("stubs/RestServer/sample-template"), out result);
                 Assert.Equal(DialogResult.Cancel, result);
                 Assert.Equal(1, form.successCount);
+            }
+        }
+
+        [Fact]
+        public void ImportCancelledInATemplateUploadEndsAsCancelled()
+        {
+            string templates = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(templates, "Standard"));
+            File.WriteAllText(Path.Combine(templates, "Standard", "One.txt"), "1");
+            File.WriteAllText(Path.Combine(templates, "Standard", "Two.txt"), "2");
+            try
+            {
+                using (StandIn standIn = StandIn.Start())
+                {
+                    // Cancel is pressed in the upload dialog while the first of its two files is sent.
+                    DialogResult result;
+                    ImportUsersForm form = Import(standIn, standIn.Delegate("admin@example.com"),
+                        () => standIn.CancelWhenShown<UploadingFilesForm>("multipart"), templates, out result);
+                    Assert.Equal(DialogResult.Cancel, result);
+                    Assert.Equal(0, form.successCount);
+                }
+            }
+            finally
+            {
+                Directory.Delete(templates, true);
+            }
+        }
+
+        [Fact]
+        public void PreviewListsTheRowsAndFlagsTheirTemplateWhenNoTemplateFolderIsSet()
+        {
+            using (StandIn standIn = StandIn.Start())
+            using (Form1 form = new Form1())
+            {
+                Func<string, FieldInfo> field = name => typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+                ((TextBox)field("rootFolderTextBox").GetValue(form)).Text = "Acme\\Clients";
+                ((TextBox)field("templateFolderTextBox").GetValue(form)).Text = "";
+                form.userPINInfo = new SVUserPINInfo { UserEmail = "admin@example.com" };
+                ImportDB db = new ImportDB(RepoPath("stubs/RestServer/sample-import.xlsx"));
+                using (PreviewForm preview = new PreviewForm(standIn.Delegate("admin@example.com"), db, form))
+                {
+                    string text = ((RichTextBox)typeof(PreviewForm).GetField("messageTextBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(preview)).Text;
+                    Assert.Equal(3, preview.UserCount);
+                    Assert.Contains("ClientFolder: Clark Consulting", text);
+                    Assert.Contains("Unable to locate user's template subdirectory: Standard", text);
+                }
             }
         }
 
@@ -119,7 +166,7 @@ namespace Backend.Tests
             {
                 BelnoRenDelegate sv = standIn.Delegate("admin@example.com");
                 DialogResult result;
-                ImportUsersForm form = Import(standIn, sv, false, out result);
+                ImportUsersForm form = Import(standIn, sv, null, RepoPath("stubs/RestServer/sample-template"), out result);
                 Assert.Equal(DialogResult.OK, result);
                 Assert.Equal(0, ErrorMessages.GetErrorCount());
                 Assert.Equal(3, form.successCount);

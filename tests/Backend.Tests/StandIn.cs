@@ -77,11 +77,12 @@ namespace Backend.Tests
             return sv;
         }
 
-        // Each request waits until the next shown T dialog's Cancel has been pressed, so its job meets the cancel at its next check.
-        public void CancelWhenShown<T>() where T : Form
+        // Each request (or each whose log line holds the text given) waits until the next shown T dialog's Cancel has been
+        // pressed, so its job meets the cancel at its next check.
+        public void CancelWhenShown<T>(string held = "") where T : Form
         {
             ManualResetEvent pressed = new ManualResetEvent(false);
-            _server.Log = line => pressed.WaitOne(30000);
+            _server.Log = line => { if (line.Contains(held)) pressed.WaitOne(30000); };
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
             {
@@ -101,7 +102,7 @@ namespace Backend.Tests
             options.Children = 0;
             options.IncludeAcl = true;
             return sv.Navigate("/nodes/pth/" + folder, options).Message.Acl.AcesList
-                .Where(a => a.Display.Contains(email)).Select(a => a.Permissions).SingleOrDefault();
+                .Where(a => a.Email == email).Select(a => a.Permissions).SingleOrDefault();
         }
 
         // System.Web's configuration system (Mono swaps it in at the first HttpUtility call) keeps one read-only AppSettings

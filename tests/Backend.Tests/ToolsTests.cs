@@ -65,6 +65,10 @@ namespace Backend.Tests
                 Assert.Equal(7, StandIn.AcePermissions(sv, "Acme/Clients/Client A", "bob@example.com"));
                 Assert.True(sv.SetFolderPermissionsForUser("bob@example.com", "Acme/Clients/Client A", 1));
                 Assert.Equal(1, StandIn.AcePermissions(sv, "Acme/Clients/Client A", "bob@example.com"));
+                // An address that is part of bob's entry's text gets an entry of its own.
+                Assert.True(sv.ProvisionFolderWithUser("ob@example.com", "Acme/Clients/Client A", 2, SV_Constants.User));
+                Assert.Equal(1, StandIn.AcePermissions(sv, "Acme/Clients/Client A", "bob@example.com"));
+                Assert.Equal(2, StandIn.AcePermissions(sv, "Acme/Clients/Client A", "ob@example.com"));
 
                 BelnoRenDelegate bob = standIn.Delegate("bob@example.com");
                 Assert.Throws<SV_CantModifyPermissions>(
