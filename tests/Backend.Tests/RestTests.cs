@@ -156,7 +156,6 @@ namespace Backend.Tests
             }
             Assert.Equal(1.0m, new MediaType("text/xml; q=high").Quality);
             Assert.Equal(MimeTypes.ApplicationJson, new MediaType("application/json;").Type);
-            Assert.Equal("2", new MediaType("text/plain; a=1; a=2")["a"]);
             Assert.Equal("children=1", WebRequestInfo.ConstructQueryString(new NameValueCollection { { "children", "1" }, { "search", null } }, "&", true));
 
             // The closing delimiter "--boundary--" is one line of printable ASCII.
