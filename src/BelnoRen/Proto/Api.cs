@@ -7,7 +7,7 @@ using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 using pbs = global::Google.ProtocolBuffers.Serialization;
 namespace BelnoRen.Proto {
-  #region Messages
+  #region Enums
 
   /// <summary>
   /// Values start at 1 in every enum except ReplaceOptions, so the CLR default of 0 matches no
