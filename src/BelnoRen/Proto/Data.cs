@@ -34,8 +34,8 @@ namespace BelnoRen.Proto {
     IEntityBuilder AddAliases(global::BelnoRen.Proto.Identity.Builder alias);
     IEntityBuilder ClearTags();
     IEntityBuilder ClearProperties();
-    IEntityBuilder AddTags(global::BelnoRen.Proto.Tag.Builder tags);
-    IEntityBuilder AddProperties(global::BelnoRen.Proto.Property.Builder properties);
+    IEntityBuilder AddTags(global::BelnoRen.Proto.Tag.Builder tag);
+    IEntityBuilder AddProperties(global::BelnoRen.Proto.Property.Builder property);
   }
 
   public interface IResponseEnvelope : global::Google.ProtocolBuffers.IMessage, global::Google.ProtocolBuffers.IMessageLite {
