@@ -113,8 +113,7 @@ namespace PelvaVio.Widgets.Forms
 				System.IO.Directory.CreateDirectory(SettingsDirectoryFullPath);
 			} catch(Exception) {
 			}
-			string fullPath=SettingsDirectoryFullPath+"\\"+appName+LogFileSuffix;
-			return fullPath;
+			return SettingsDirectoryFullPath+"\\"+appName+LogFileSuffix;
 		}
 
 		/// <summary>
@@ -132,8 +131,7 @@ namespace PelvaVio.Widgets.Forms
 			currentSettingsDirectory=PINFilesDirectory;
 			userEmail=usersEmail;
 
-			SVUserPINInfo p=(SVUserPINInfo)GetSettings(appName, typeof(SVUserPINInfo));
-			return p;
+			return (SVUserPINInfo)GetSettings(appName, typeof(SVUserPINInfo));
 		}
 
 		public static void SavePIN(string appName, SVUserPINInfo pinInfo) {
