@@ -107,7 +107,7 @@ namespace PelvaVio.Widgets.Forms {
 			this.Name = "FileTooBig";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "Confirm upload of large file";
-			this.Shown += new EventHandler(this.ErrorMessageForm_Shown);
+			this.Shown += new EventHandler(this.FileTooBig_Shown);
 			this.panel1.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
 			this.ResumeLayout(false);

@@ -73,7 +73,7 @@ namespace PelvaVio.Widgets.Forms
 			}
 		}
 
-		private void ErrorMessageForm_Shown(object sender, EventArgs e)
+		private void FileTooBig_Shown(object sender, EventArgs e)
 		{
 			System.Media.SystemSounds.Hand.Play();
 		}
