@@ -65,15 +65,11 @@ namespace BelnoRen.Rest
 
         public SendEmailResponse RequestEmail(string userEmail, SendEmailRequest rqst)
         {
-            NetWebClient nlm = Client;
-
             // Same path as StatUser; only the method differs, with GET reading user info and POST
             // asking for an email.
-            var ctx = nlm.Open(@"/auto/usr/" + Uri.EscapeDataString(userEmail), HttpMethods.POST.ToString(), null);
+            var ctx = Client.Open(@"/auto/usr/" + Uri.EscapeDataString(userEmail), HttpMethods.POST.ToString(), null);
             ctx.WritePayload(rqst);
-            SendEmailResponse resp = ctx.ReadPayload<SendEmailResponse>();
-
-            return resp;
+            return ctx.ReadPayload<SendEmailResponse>();
         }
     }
 }
