@@ -52,9 +52,8 @@ namespace BelnoRen.Rest {
 
         public UserMessageResponse GetUserMessages() {
             var uri = new AbsolutePath("/auto/usr").Append(Uri.EscapeDataString(UserEmail)).Append("msg");
-            var response = Client.Open(uri.ToString(), HttpMethods.GET.ToString(), null);
-            var messages = response.ReadPayload<UserMessageResponse>();
-            return messages;
+            var ctx = Client.Open(uri.ToString(), HttpMethods.GET.ToString(), null);
+            return ctx.ReadPayload<UserMessageResponse>();
         }
 
         public UserMessageResponse GetUserMessages(AbsolutePath ctxUri)
@@ -63,9 +62,8 @@ namespace BelnoRen.Rest {
             // The context path is sent as the "context" query parameter, so only the messages for
             // that context are requested.
             var q = new NameValueCollection { { "context", ctxUri.ToString() } };
-            var response = Client.Open(uri.ToString(), HttpMethods.GET.ToString(), q);
-            var messages = response.ReadPayload<UserMessageResponse>();
-            return messages;
+            var ctx = Client.Open(uri.ToString(), HttpMethods.GET.ToString(), q);
+            return ctx.ReadPayload<UserMessageResponse>();
         }
 
         /// <summary>
