@@ -98,9 +98,9 @@ namespace BelnoRen.Rest {
                             content = ex.Message;
                         }
                     }
-                    var ex2 = SVException.CreateFromHResult(-1, $"Unexpected content type: {response.Descriptor.Type}");
-                    ex2.Data["Content"] = content;
-                    throw ex2;
+                    var contentTypeError = SVException.CreateFromHResult(-1, $"Unexpected content type: {response.Descriptor.Type}");
+                    contentTypeError.Data["Content"] = content;
+                    throw contentTypeError;
                 }
             });
         }
