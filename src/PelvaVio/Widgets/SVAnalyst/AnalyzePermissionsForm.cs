@@ -102,8 +102,7 @@ namespace PelvaVio.Widgets.SVAnalyst
         internal DialogResult ShowDialog()
         {
             startAnalysis();
-            DialogResult dr = base.ShowDialog();
-            return dr;
+            return base.ShowDialog();
         }
 
         internal void InitializeBackgroundWorker()
@@ -143,8 +142,7 @@ namespace PelvaVio.Widgets.SVAnalyst
         {
             // Runs on the UI thread once the walk has ended, whether it finished, was cancelled or
             // threw.
-            TimeSpan ts = DateTime.Now - startTime;
-            _elapsedTime = ts.TotalMinutes;
+            _elapsedTime = (DateTime.Now - startTime).TotalMinutes;
 
             if (e.Error != null)
             {
@@ -186,8 +184,7 @@ namespace PelvaVio.Widgets.SVAnalyst
                 // the completion handler later overwrites it.
                 if (_elapsedTime == 0)
                 {
-                    TimeSpan ts = DateTime.Now - startTime;
-                    _elapsedTime = ts.TotalMinutes;
+                    _elapsedTime = (DateTime.Now - startTime).TotalMinutes;
                 }
                 return _elapsedTime;
             }

@@ -124,8 +124,7 @@ namespace PelvaVio.Widgets.SVAnalyst
         private void analyzeButton_Click(object sender, EventArgs e)
         {
             string[] users = usersTextBox.Lines.Select(u => u.Trim()).Where(u => u.Length != 0).ToArray();
-            AnalyzePermissionsForm analyzeForm = new AnalyzePermissionsForm(sv, rootTextBox.Text.Trim(), users, subfoldersCheckBox.Checked);
-            using (analyzeForm)
+            using (AnalyzePermissionsForm analyzeForm = new AnalyzePermissionsForm(sv, rootTextBox.Text.Trim(), users, subfoldersCheckBox.Checked))
             {
                 if (analyzeForm.ShowDialog() != DialogResult.OK)
                 {
