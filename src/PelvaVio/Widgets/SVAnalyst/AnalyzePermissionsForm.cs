@@ -50,7 +50,7 @@ namespace PelvaVio.Widgets.SVAnalyst
         private const string gettingAdminsStatusMessage = "Getting Account Administrators ...";
         private const string gettingVaultGroupsStatusMessage = "Getting Vault Groups for Vault: {0}";
         private const string analyzingMessage = "Analyzing...";
-        private const string retryingessage = "*** Network Error analyzing permisions. Retrying...";
+        private const string retryingMessage = "*** Network Error analyzing permisions. Retrying...";
         private const string unknownStatusMessage = "Unknown status: ";
         private const string skippingMessage = "Skipping template folder(s)...";
 
@@ -320,7 +320,7 @@ namespace PelvaVio.Widgets.SVAnalyst
 
             Proto.NodeResponse currentNode = null;
             // Starts at one page. The real page count is known only after page 0 comes back.
-            int kidTotal = 1;
+            int pagesLeft = 1;
             int pg = 0;
 
             string accountName = Tools.BelnoRenDelegate.GetAccountName(this.rootFolder);
@@ -333,7 +333,7 @@ namespace PelvaVio.Widgets.SVAnalyst
 
             try
             {
-                while (0 < kidTotal)
+                while (0 < pagesLeft)
                 {
                     nodeOptions.Page = pg;
                     currentNode = sv.Navigate(adminFolder, nodeOptions);
@@ -353,10 +353,10 @@ namespace PelvaVio.Widgets.SVAnalyst
                     // 50, so 3 pages.
                     if ((pg == 0) && (currentNode.Message.ChildrenCount < currentNode.Message.TotalChildren))
                     {
-                        kidTotal = currentNode.Message.TotalChildren / currentNode.Message.ChildrenCount;
+                        pagesLeft = currentNode.Message.TotalChildren / currentNode.Message.ChildrenCount;
                         if (0 < currentNode.Message.TotalChildren % currentNode.Message.ChildrenCount)
                         {
-                            kidTotal++;
+                            pagesLeft++;
                         }
                     }
 
@@ -378,7 +378,7 @@ namespace PelvaVio.Widgets.SVAnalyst
                             }
                         }
                     }
-                    kidTotal--;
+                    pagesLeft--;
                     pg++;
                 }
             }
@@ -393,7 +393,7 @@ namespace PelvaVio.Widgets.SVAnalyst
         {
             string msg = "Getting Vault Group Members for: " + folderPath;
 
-            string vaultPath;
+            string groupPath;
             string currentUserString;
             PermissionInfo pi;
 
@@ -417,27 +417,27 @@ namespace PelvaVio.Widgets.SVAnalyst
             // Each group is paged on its own. Page count and page number reset for every group.
             for (int i = 0; i < Tools.BelnoRenDelegate.VaultGroups.Count(); i++)
             {
-                vaultPath = String.Format("/nodes/grp/accounts/{0}/vaults/{1}/groups/{2}",
+                groupPath = String.Format("/nodes/grp/accounts/{0}/vaults/{1}/groups/{2}",
                                         accountName, vaultName, Tools.BelnoRenDelegate.VaultGroups[i]);
 
-                int kidTotal = 1;
+                int pagesLeft = 1;
                 int pg = 0;
 
-                while (0 < kidTotal)
+                while (0 < pagesLeft)
                 {
                     nodeOptions.Page = pg;
 
                     try
                     {
-                        Proto.NodeResponse currentNode = sv.Navigate(vaultPath, nodeOptions);
+                        Proto.NodeResponse currentNode = sv.Navigate(groupPath, nodeOptions);
 
 
                         if ((pg == 0) && (currentNode.Message.ChildrenCount < currentNode.Message.TotalChildren))
                         {
-                            kidTotal = currentNode.Message.TotalChildren / currentNode.Message.ChildrenCount;
+                            pagesLeft = currentNode.Message.TotalChildren / currentNode.Message.ChildrenCount;
                             if (0 < currentNode.Message.TotalChildren % currentNode.Message.ChildrenCount)
                             {
-                                kidTotal++;
+                                pagesLeft++;
                             }
                         }
 
@@ -467,7 +467,7 @@ namespace PelvaVio.Widgets.SVAnalyst
                                 break;
                             }
                         }
-                        kidTotal--;
+                        pagesLeft--;
                         pg++;
                     }
                     catch (SV_ObjectNotFound)
@@ -495,7 +495,7 @@ namespace PelvaVio.Widgets.SVAnalyst
             string readPath = string.Format("{0}{1}", "/nodes/pth/", rootPath);
 
             Proto.NodeResponse currentNode;
-            int kidTotal = 1;
+            int pagesLeft = 1;
             int pg = 0;
 
             BelnoRen.Rest.NodeOptions nodeOptions = new BelnoRen.Rest.NodeOptions();
@@ -506,7 +506,7 @@ namespace PelvaVio.Widgets.SVAnalyst
 
             try
             {
-                while (0 < kidTotal)
+                while (0 < pagesLeft)
                 {
                     nodeOptions.Page = pg;
                     currentNode = sv.Navigate(readPath, nodeOptions);
@@ -602,10 +602,10 @@ namespace PelvaVio.Widgets.SVAnalyst
 
                         if (currentNode.Message.ChildrenCount < currentNode.Message.TotalChildren)
                         {
-                            kidTotal = currentNode.Message.TotalChildren / currentNode.Message.ChildrenCount;
+                            pagesLeft = currentNode.Message.TotalChildren / currentNode.Message.ChildrenCount;
                             if (0 < currentNode.Message.TotalChildren % currentNode.Message.ChildrenCount)
                             {
-                                kidTotal++;
+                                pagesLeft++;
                             }
                         }
                     }
@@ -639,7 +639,7 @@ namespace PelvaVio.Widgets.SVAnalyst
 
                     // Children of every page are visited before the next page is requested, so the
                     // walk is depth-first in page order.
-                    kidTotal--;
+                    pagesLeft--;
                     pg++;
                 }
             }
