@@ -454,7 +454,7 @@ namespace PelvaVio.Widgets.SVAnalyst
                                 {
                                     groupMemberCnt++;
                                     pi.folderPath = folderPath;
-                                    pi.permissions = - 2 - i;
+                                    pi.permissions = vaultManagerGroupPerm - i;
                                     pi.permissionDisplay = "** Member of Vault Group: " + Tools.BelnoRenDelegate.VaultGroups[i];
                                     usersPermissions[x].Add(pi);
                                     break;
