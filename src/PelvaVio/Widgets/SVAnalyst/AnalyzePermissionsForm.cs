@@ -50,7 +50,7 @@ namespace PelvaVio.Widgets.SVAnalyst
         private const string gettingAdminsStatusMessage = "Getting Account Administrators ...";
         private const string gettingVaultGroupsStatusMessage = "Getting Vault Groups for Vault: {0}";
         private const string analyzingMessage = "Analyzing...";
-        private const string retryingessage = "*** Network Error analyzing permisions. Retrying...";
+        private const string retryingMessage = "*** Network Error analyzing permisions. Retrying...";
         private const string unknownStatusMessage = "Unknown status: ";
         private const string skippingMessage = "Skipping template folder(s)...";
 
@@ -102,8 +102,7 @@ namespace PelvaVio.Widgets.SVAnalyst
         internal DialogResult ShowDialog()
         {
             startAnalysis();
-            DialogResult dr = base.ShowDialog();
-            return dr;
+            return base.ShowDialog();
         }
 
         internal void InitializeBackgroundWorker()
@@ -143,8 +142,7 @@ namespace PelvaVio.Widgets.SVAnalyst
         {
             // Runs on the UI thread once the walk has ended, whether it finished, was cancelled or
             // threw.
-            TimeSpan ts = DateTime.Now - startTime;
-            _elapsedTime = ts.TotalMinutes;
+            _elapsedTime = (DateTime.Now - startTime).TotalMinutes;
 
             if (e.Error != null)
             {
@@ -186,8 +184,7 @@ namespace PelvaVio.Widgets.SVAnalyst
                 // the completion handler later overwrites it.
                 if (_elapsedTime == 0)
                 {
-                    TimeSpan ts = DateTime.Now - startTime;
-                    _elapsedTime = ts.TotalMinutes;
+                    _elapsedTime = (DateTime.Now - startTime).TotalMinutes;
                 }
                 return _elapsedTime;
             }
@@ -323,7 +320,7 @@ namespace PelvaVio.Widgets.SVAnalyst
 
             Proto.NodeResponse currentNode = null;
             // Starts at one page. The real page count is known only after page 0 comes back.
-            int kidTotal = 1;
+            int pagesLeft = 1;
             int pg = 0;
 
             string accountName = Tools.BelnoRenDelegate.GetAccountName(this.rootFolder);
@@ -336,7 +333,7 @@ namespace PelvaVio.Widgets.SVAnalyst
 
             try
             {
-                while (0 < kidTotal)
+                while (0 < pagesLeft)
                 {
                     nodeOptions.Page = pg;
                     currentNode = sv.Navigate(adminFolder, nodeOptions);
@@ -356,10 +353,10 @@ namespace PelvaVio.Widgets.SVAnalyst
                     // 50, so 3 pages.
                     if ((pg == 0) && (currentNode.Message.ChildrenCount < currentNode.Message.TotalChildren))
                     {
-                        kidTotal = currentNode.Message.TotalChildren / currentNode.Message.ChildrenCount;
+                        pagesLeft = currentNode.Message.TotalChildren / currentNode.Message.ChildrenCount;
                         if (0 < currentNode.Message.TotalChildren % currentNode.Message.ChildrenCount)
                         {
-                            kidTotal++;
+                            pagesLeft++;
                         }
                     }
 
@@ -381,7 +378,7 @@ namespace PelvaVio.Widgets.SVAnalyst
                             }
                         }
                     }
-                    kidTotal--;
+                    pagesLeft--;
                     pg++;
                 }
             }
@@ -396,7 +393,7 @@ namespace PelvaVio.Widgets.SVAnalyst
         {
             string msg = "Getting Vault Group Members for: " + folderPath;
 
-            string vaultPath;
+            string groupPath;
             string currentUserString;
             PermissionInfo pi;
 
@@ -420,27 +417,27 @@ namespace PelvaVio.Widgets.SVAnalyst
             // Each group is paged on its own. Page count and page number reset for every group.
             for (int i = 0; i < Tools.BelnoRenDelegate.VaultGroups.Count(); i++)
             {
-                vaultPath = String.Format("/nodes/grp/accounts/{0}/vaults/{1}/groups/{2}",
+                groupPath = String.Format("/nodes/grp/accounts/{0}/vaults/{1}/groups/{2}",
                                         accountName, vaultName, Tools.BelnoRenDelegate.VaultGroups[i]);
 
-                int kidTotal = 1;
+                int pagesLeft = 1;
                 int pg = 0;
 
-                while (0 < kidTotal)
+                while (0 < pagesLeft)
                 {
                     nodeOptions.Page = pg;
 
                     try
                     {
-                        Proto.NodeResponse currentNode = sv.Navigate(vaultPath, nodeOptions);
+                        Proto.NodeResponse currentNode = sv.Navigate(groupPath, nodeOptions);
 
 
                         if ((pg == 0) && (currentNode.Message.ChildrenCount < currentNode.Message.TotalChildren))
                         {
-                            kidTotal = currentNode.Message.TotalChildren / currentNode.Message.ChildrenCount;
+                            pagesLeft = currentNode.Message.TotalChildren / currentNode.Message.ChildrenCount;
                             if (0 < currentNode.Message.TotalChildren % currentNode.Message.ChildrenCount)
                             {
-                                kidTotal++;
+                                pagesLeft++;
                             }
                         }
 
@@ -457,7 +454,7 @@ namespace PelvaVio.Widgets.SVAnalyst
                                 {
                                     groupMemberCnt++;
                                     pi.folderPath = folderPath;
-                                    pi.permissions = - 2 - i;
+                                    pi.permissions = vaultManagerGroupPerm - i;
                                     pi.permissionDisplay = "** Member of Vault Group: " + Tools.BelnoRenDelegate.VaultGroups[i];
                                     usersPermissions[x].Add(pi);
                                     break;
@@ -470,7 +467,7 @@ namespace PelvaVio.Widgets.SVAnalyst
                                 break;
                             }
                         }
-                        kidTotal--;
+                        pagesLeft--;
                         pg++;
                     }
                     catch (SV_ObjectNotFound)
@@ -498,7 +495,7 @@ namespace PelvaVio.Widgets.SVAnalyst
             string readPath = string.Format("{0}{1}", "/nodes/pth/", rootPath);
 
             Proto.NodeResponse currentNode;
-            int kidTotal = 1;
+            int pagesLeft = 1;
             int pg = 0;
 
             BelnoRen.Rest.NodeOptions nodeOptions = new BelnoRen.Rest.NodeOptions();
@@ -509,7 +506,7 @@ namespace PelvaVio.Widgets.SVAnalyst
 
             try
             {
-                while (0 < kidTotal)
+                while (0 < pagesLeft)
                 {
                     nodeOptions.Page = pg;
                     currentNode = sv.Navigate(readPath, nodeOptions);
@@ -605,10 +602,10 @@ namespace PelvaVio.Widgets.SVAnalyst
 
                         if (currentNode.Message.ChildrenCount < currentNode.Message.TotalChildren)
                         {
-                            kidTotal = currentNode.Message.TotalChildren / currentNode.Message.ChildrenCount;
+                            pagesLeft = currentNode.Message.TotalChildren / currentNode.Message.ChildrenCount;
                             if (0 < currentNode.Message.TotalChildren % currentNode.Message.ChildrenCount)
                             {
-                                kidTotal++;
+                                pagesLeft++;
                             }
                         }
                     }
@@ -642,7 +639,7 @@ namespace PelvaVio.Widgets.SVAnalyst
 
                     // Children of every page are visited before the next page is requested, so the
                     // walk is depth-first in page order.
-                    kidTotal--;
+                    pagesLeft--;
                     pg++;
                 }
             }
