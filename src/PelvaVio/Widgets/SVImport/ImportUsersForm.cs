@@ -133,9 +133,7 @@ namespace PelvaVio.Widgets.SVImport
             if (e.ProgressPercentage != 0 && currentUser != e.ProgressPercentage)
             {
                 currentUser = e.ProgressPercentage;
-                string msg = string.Format(provisingStatusMessage, currentUser, importSettings.expectedUserCount, currentUserName);
-
-                MainMessage = msg;
+                MainMessage = string.Format(provisingStatusMessage, currentUser, importSettings.expectedUserCount, currentUserName);
             }
 
             CurrentItemDescription = " > " + currentOperation;
@@ -224,8 +222,7 @@ namespace PelvaVio.Widgets.SVImport
 
                 if (parentFolder == null)
                 {
-                    string msg = "Unable to determine proper partition directory for " + user.company + ". Unable to provision user: " + user.emailAddress;
-                    throw new SV_Exception(msg);
+                    throw new SV_Exception("Unable to determine proper partition directory for " + user.company + ". Unable to provision user: " + user.emailAddress);
                 }
             }
 
@@ -260,8 +257,7 @@ namespace PelvaVio.Widgets.SVImport
 
             if (!BelnoRenDelegate.IsValidEmailAddressFormat(user.emailAddress))
             {
-                string err1 = "Invalid User Email Address: " + user.emailAddress + ". Not adding this User ID to BelnoRen.";
-                throw new SV_Exception(err1);
+                throw new SV_Exception("Invalid User Email Address: " + user.emailAddress + ". Not adding this User ID to BelnoRen.");
             }
 
             try
@@ -331,8 +327,7 @@ namespace PelvaVio.Widgets.SVImport
                 if (Result_UserWantsToAbort != UploadFiles(newParent, templateParent))
                 {
                     //create the folders
-                    int retErr = CreateAllSubfolders(newParent, templateParent, user, permissions);
-                    if (retErr == Result_UserWantsToAbort)
+                    if (CreateAllSubfolders(newParent, templateParent, user, permissions) == Result_UserWantsToAbort)
                         return Result_UserWantsToAbort;
                 }
                 else
@@ -387,8 +382,7 @@ namespace PelvaVio.Widgets.SVImport
             {
                 if (!dirError.Message.Contains("no more files"))
                 {
-                    string ex1 = string.Format("** {0} in UploadFiles() getting files in {1}: {2}", dirError.GetType(), sourceDir, dirError.Message);
-                    ErrorMessages.Show(ex1, "Uploading files to: " + targetDir);
+                    ErrorMessages.Show(string.Format("** {0} in UploadFiles() getting files in {1}: {2}", dirError.GetType(), sourceDir, dirError.Message), "Uploading files to: " + targetDir);
                     currentUserError = true;
                 }
                 return Result_Success;
