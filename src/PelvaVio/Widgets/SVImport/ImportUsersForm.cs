@@ -878,7 +878,7 @@ namespace PelvaVio.Widgets.SVImport
         /// </summary>
         private bool DoStringsMatch(string thisString, string usersConfig)
         {
-            bool targetGroup = false;
+            bool matched = false;
 
             if (!string.IsNullOrEmpty(usersConfig))
             {
@@ -893,13 +893,13 @@ namespace PelvaVio.Widgets.SVImport
 
                     if (thisString.Equals(uoTrimmed, StringComparison.CurrentCultureIgnoreCase))
                     {
-                        targetGroup = true;
+                        matched = true;
                         break;
                     }
                 }
             }
 
-            return targetGroup;
+            return matched;
         }
         #endregion //Provisioning
         #endregion
