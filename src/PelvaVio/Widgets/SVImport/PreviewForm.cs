@@ -194,8 +194,8 @@ namespace PelvaVio.Widgets.SVImport
             }
 
             // Colour table entry 1 is red, which is why errors switch to \cf1 and back to \cf0.
-            const string paragraphFormat = @"{\colortbl;\red255\green0\blue0;}";
-            const string rtfFormatPrefix = @"{\rtf1\ansi " + paragraphFormat;
+            const string colorTable = @"{\colortbl;\red255\green0\blue0;}";
+            const string rtfFormatPrefix = @"{\rtf1\ansi " + colorTable;
             const string rtfFormatPostfix = "}";
             messageTextBox.Rtf = rtfFormatPrefix + previewText + rtfFormatPostfix;
 		}
@@ -233,20 +233,20 @@ namespace PelvaVio.Widgets.SVImport
             }
             string securityGrantFile;
             string userEmail;
-            int userEmailPos;
+            int lastDotPos;
             string securityGrantFileExplicitAccessMessages = string.Empty;
             foreach (string securityFilePath in securityFiles)
             {
                 securityGrantFile = BelnoRenDelegate.GetFinalNodeInPath(securityFilePath);
-                userEmailPos = securityGrantFile.LastIndexOf('.');
+                lastDotPos = securityGrantFile.LastIndexOf('.');
                 userEmail = null;
                 // Names with the last dot at 10 or earlier have no room for an email and are
                 // skipped without a message.
-                if (10 < userEmailPos)
+                if (10 < lastDotPos)
                 {
                     try
                     {
-                        userEmail = securityGrantFile.Substring(11, userEmailPos - 10 - 1).Trim();
+                        userEmail = securityGrantFile.Substring(11, lastDotPos - 10 - 1).Trim();
                         if (userEmail.IndexOf('@') != -1 && !BelnoRenDelegate.IsValidEmailAddressFormat(userEmail))
                         {
                             securityGrantFileExplicitAccessMessages += @"\line \tab\cf1 => Invalid User email address (" + userEmail + @") in: " + securityFilePath.Substring(rootFolderLength + 1).Replace(@"\", @"\\") + @"\cf0 ";
