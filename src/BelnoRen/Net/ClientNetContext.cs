@@ -12,10 +12,10 @@ namespace BelnoRen.Net
         private INetClientReader Reader;
         private INetClientWriter Writer;
 
-        public ClientNetContext(INetClientReader request, INetClientWriter response)
+        public ClientNetContext(INetClientReader reader, INetClientWriter writer)
         {
-            Reader = request;
-            Writer = response;
+            Reader = reader;
+            Writer = writer;
         }
 
         /// <summary>

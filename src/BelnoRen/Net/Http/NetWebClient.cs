@@ -19,8 +19,7 @@ namespace BelnoRen.Net.Http
             var ctx = _info.BrowseTo(noun, query).CreateContext((HttpMethods)verb);
             var rdr = new NetClientReader(ctx.Reader);
             var wrtr = new NetClientWriter(ctx.Writer, _info.MediaType, _info.Encoding);
-            var net = new ClientNetContext(rdr, wrtr);
-            return net;
+            return new ClientNetContext(rdr, wrtr);
         }
     }
 }
