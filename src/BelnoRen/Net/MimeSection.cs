@@ -15,8 +15,7 @@ namespace BelnoRen.Net
             ContentType = new MediaType(MimeTypes.TextPlain);
             int read = -1;
             bool seenCR = false;
-            int bytesRead = -1;
-            var ms = new MemoryStream();
+            var line = new MemoryStream();
             while (true)
             {
                 read = InputStream.ReadByte();
@@ -25,7 +24,6 @@ namespace BelnoRen.Net
                     return;
                 }
 
-                bytesRead += 1;
                 if (read == 0x0D)
                 {
                     seenCR = true;
@@ -35,56 +33,56 @@ namespace BelnoRen.Net
                     if (read == 0x0A)
                     {
                         // An empty line ends the headers.
-                        if (ms.Length == 0)
+                        if (line.Length == 0)
                         {
                             return;
                         }
-                        var bytes = ms.ToArray();
+                        var bytes = line.ToArray();
                         var header = ASCIIEncoding.ASCII.GetString(bytes);
                         // Splits only on the first colon, so values that contain colons stay
                         // whole. Header names are compared ignoring case.
-                        var tmps = header.Split(new char[] { ':' }, 2);
-                        if (tmps.Length == 2)
+                        var headerParts = header.Split(new char[] { ':' }, 2);
+                        if (headerParts.Length == 2)
                         {
-                            if (string.Equals(tmps[0], Constants.ContentType, System.StringComparison.OrdinalIgnoreCase))
+                            if (string.Equals(headerParts[0], Constants.ContentType, System.StringComparison.OrdinalIgnoreCase))
                             {
-                                ContentType = new MediaType(tmps[1].Trim());
+                                ContentType = new MediaType(headerParts[1].Trim());
                             }
                             // Form-Data; name="name"
-                            else if (string.Equals(tmps[0], "Content-Disposition", System.StringComparison.OrdinalIgnoreCase))
+                            else if (string.Equals(headerParts[0], "Content-Disposition", System.StringComparison.OrdinalIgnoreCase))
                             {
-                                ContentDisposition = tmps[1].Trim();
-                                var tmps2 = ContentDisposition.Split(new char[] { ';' });
+                                ContentDisposition = headerParts[1].Trim();
+                                var dispositionParts = ContentDisposition.Split(new char[] { ';' });
                                 // Only a "form-data" disposition (in any case) that has parameters
                                 // sets the form-data fields.
-                                if (tmps2.Length > 1 && string.Equals(tmps2[0], "form-data", System.StringComparison.OrdinalIgnoreCase))
+                                if (dispositionParts.Length > 1 && string.Equals(dispositionParts[0], "form-data", System.StringComparison.OrdinalIgnoreCase))
                                 {
                                     IsFormData = true;
-                                    for (int i = 1; i < tmps2.Length; i++)
+                                    for (int i = 1; i < dispositionParts.Length; i++)
                                     {
-                                        if (tmps2[i].Trim().StartsWith("name"))
+                                        if (dispositionParts[i].Trim().StartsWith("name"))
                                         {
                                             // A quoted value that contains '=' is cut at the first
                                             // '=' after the key.
-                                            var tmps3 = tmps2[i].Split(new char[] { '=' });
-                                            if (tmps3.Length > 1)
+                                            var parameterParts = dispositionParts[i].Split(new char[] { '=' });
+                                            if (parameterParts.Length > 1)
                                             {
-                                                FormDataName = tmps3[1].Trim().Trim(new char[] { '"' });
+                                                FormDataName = parameterParts[1].Trim().Trim(new char[] { '"' });
                                             }
                                         }
                                     }
                                 }
                             }
                         }
-                        ms.SetLength(0);
+                        line.SetLength(0);
                         seenCR = false;
                     }
                     else
                     {
                         // A CR that is not followed by LF is kept as data, and so is the byte
                         // that follows it.
-                        ms.WriteByte(0x0D);
-                        ms.WriteByte((byte)read);
+                        line.WriteByte(0x0D);
+                        line.WriteByte((byte)read);
                         if (read != 0x0D)
                         {
                             seenCR = false;
@@ -93,7 +91,7 @@ namespace BelnoRen.Net
                 }
                 else
                 {
-                    ms.WriteByte((byte)read);
+                    line.WriteByte((byte)read);
                 }
             }
         }

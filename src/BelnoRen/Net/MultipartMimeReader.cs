@@ -23,18 +23,18 @@ namespace BelnoRen.Net
         private void BuildBoundary(byte[] boundary, long length)
         {
             // Build the boundaries.
-            MemoryStream b1 = new MemoryStream();
-            MemoryStream b2 = new MemoryStream();
+            MemoryStream boundaryStream = new MemoryStream();
+            MemoryStream lastBoundaryStream = new MemoryStream();
             var dashdash = Constants.MimeBoundaryStartBinary;
 
             // The length is cast to int, so a boundary line longer than int.MaxValue bytes would
             // overflow.
-            b1.Write(boundary, 0, (int)length);
-            b2.Write(boundary, 0, (int)length);
-            b2.Write(dashdash, 0, dashdash.Length);
+            boundaryStream.Write(boundary, 0, (int)length);
+            lastBoundaryStream.Write(boundary, 0, (int)length);
+            lastBoundaryStream.Write(dashdash, 0, dashdash.Length);
 
-            Boundary = b1.ToArray();
-            LastBoundary = b2.ToArray();
+            Boundary = boundaryStream.ToArray();
+            LastBoundary = lastBoundaryStream.ToArray();
         }
 
         public MultipartMimeReader(Stream stream)
@@ -46,14 +46,14 @@ namespace BelnoRen.Net
             LineCount = -1;
         }
 
-        private static bool IsMatch(byte[] lhs, long l1, byte[] rhs, long l2)
+        private static bool IsMatch(byte[] lhs, long lhsLength, byte[] rhs, long rhsLength)
         {
-            if (l1 != l2)
+            if (lhsLength != rhsLength)
             {
                 return false;
             }
 
-            for (int i = 0; i < l1; i++)
+            for (int i = 0; i < lhsLength; i++)
             {
                 if (lhs[i] != rhs[i])
                 {

@@ -22,23 +22,23 @@ namespace BelnoRen.Net.Http
             /// Parses one entry such as "text/plain; q=0.5". Quality defaults to 1.0 when no q
             /// parameter is given.
             /// </summary>
-            public Header(string tmp)
+            public Header(string entry)
             {
-                tmp = tmp.Trim();
-                var tmps = tmp.Split(';');
+                entry = entry.Trim();
+                var parts = entry.Split(';');
 
-                MimeType = (MimeTypes)tmps[0];
+                MimeType = (MimeTypes)parts[0];
                 Quality = 1.0M;
 
-                for (int i = 1; i < tmps.Length; i++)
+                for (int i = 1; i < parts.Length; i++)
                 {
-                    tmp = tmps[i].Trim();
+                    var parameter = parts[i].Trim();
                     // Any parameter whose name starts with 'q' is read as quality. A value with no
                     // '=' or no number throws.
-                    if (tmp.Length > 0 && tmp[0] == 'q')
+                    if (parameter.Length > 0 && parameter[0] == 'q')
                     {
-                        var qmps = tmp.Split('=');
-                        Quality = decimal.Parse(qmps[1], NumberStyles.Number, CultureInfo.InvariantCulture);
+                        var nameValue = parameter.Split('=');
+                        Quality = decimal.Parse(nameValue[1], NumberStyles.Number, CultureInfo.InvariantCulture);
                     }
                 }
             }
@@ -71,23 +71,22 @@ namespace BelnoRen.Net.Http
                 return;
             }
             
-            var headers = header.Split(',');
-            var hs = new List<Header>();
-            for (int i = 0; i < headers.Length; i++)
+            var entries = header.Split(',');
+            var headers = new List<Header>();
+            for (int i = 0; i < entries.Length; i++)
             {
-                var tmp = new Header(headers[i]);
-                hs.Add(tmp);
+                headers.Add(new Header(entries[i]));
             }
 
             // List.Sort is not stable, so entries with equal quality can come out in any order,
             // even after Reverse.
-            hs.Sort();
-            hs.Reverse();
+            headers.Sort();
+            headers.Reverse();
 
-            Types = new MimeTypes[hs.Count];
-            for (int i = 0; i < hs.Count; i++)
+            Types = new MimeTypes[headers.Count];
+            for (int i = 0; i < headers.Count; i++)
             {
-                Types[i] = hs[i].MimeType;
+                Types[i] = headers[i].MimeType;
             }
         }
 

@@ -38,14 +38,14 @@ namespace BelnoRen.Net.Http
             return result;
         }
 
-        private static char[] _split = new[] { '/' };
+        private static char[] _pathSeparator = new[] { '/' };
         public NetAttachmentReader ReadAttachment()
         {
             // The file name is the last path segment of the request URI, for example "a/b/doc.pdf"
             // gives "doc.pdf".
             var noun = _reader.Noun ?? string.Empty;
-            var ss = noun.Split(_split);
-            string fileName = ss[ss.Length - 1];
+            var segments = noun.Split(_pathSeparator);
+            string fileName = segments[segments.Length - 1];
 
             var descriptor = new NetAttachmentDescriptor(_reader.ContentType, fileName, _reader.ContentLength);
             return new NetAttachmentReader(descriptor, _reader.Stream);

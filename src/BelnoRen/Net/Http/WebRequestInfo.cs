@@ -72,8 +72,8 @@ namespace BelnoRen.Net.Http
             // any non-ASCII character into '?'.
             if (!string.IsNullOrEmpty(Username))
             {
-                var tmp = string.Format("{0}:{1}", Username, Password);
-                var bytes = System.Text.ASCIIEncoding.ASCII.GetBytes(tmp);
+                var credentials = string.Format("{0}:{1}", Username, Password);
+                var bytes = System.Text.ASCIIEncoding.ASCII.GetBytes(credentials);
                 var base64String = Convert.ToBase64String(bytes);
 
                 Authentication = "Basic " + base64String;
