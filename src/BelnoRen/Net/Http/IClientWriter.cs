@@ -1,36 +1,7 @@
-using System.Text;
 using System.IO;
 
 namespace BelnoRen.Net.Http
 {
-    public interface IClientReader
-    {
-        MediaType ContentType
-        {
-            get;
-        }
-
-        System.Text.Encoding Encoding
-        {
-            get;
-        }
-
-        Stream Stream
-        {
-            get;
-        }
-
-        long ContentLength
-        {
-            get;
-        }
-
-        string Noun
-        {
-            get;
-        }
-    }
-
     /// <summary>
     /// Most members are write-only: the caller fills in request headers, then writes the body
     /// through Stream.
