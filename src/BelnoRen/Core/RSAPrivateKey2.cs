@@ -19,8 +19,8 @@ namespace BelnoRen.Core
         /// </summary>
         public static RSAKeyPair KeyPairFromPem(string wholePemText)
         {
-            var obj = new PemReader(new StringReader(wholePemText)).ReadObject();
-            var key = (obj is AsymmetricCipherKeyPair ? ((AsymmetricCipherKeyPair)obj).Private : obj) as RsaPrivateCrtKeyParameters;
+            var pemObject = new PemReader(new StringReader(wholePemText)).ReadObject();
+            var key = (pemObject is AsymmetricCipherKeyPair ? ((AsymmetricCipherKeyPair)pemObject).Private : pemObject) as RsaPrivateCrtKeyParameters;
             if (key == null)
                 throw new ArgumentException("Not an RSA private key PEM");
             return new RSAKeyPair(new RSAPrivateKey2(key), new RSAPublicKey(new RsaKeyParameters(false, key.Modulus, key.PublicExponent)));
