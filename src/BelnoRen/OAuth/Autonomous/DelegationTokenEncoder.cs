@@ -49,9 +49,7 @@ namespace BelnoRen.OAuth.Autonomous
 
 			var encrypt_data = key.Encrypt( buffer_writer.Buffer );
 
-			var result = Convert.ToBase64String( Constants.JoinArrays( plain_buffer_writer.Buffer, encrypt_data ) );
-
-			return result;
+			return Convert.ToBase64String( Constants.JoinArrays( plain_buffer_writer.Buffer, encrypt_data ) );
 		}
 	}
 }

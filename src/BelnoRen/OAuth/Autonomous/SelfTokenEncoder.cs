@@ -27,9 +27,7 @@ namespace BelnoRen.OAuth.Autonomous
             buffer_writer.WriteStrLen(clientId);
             buffer_writer.WriteStrLen(nonce);
 
-            var buffer = buffer_writer.Buffer;
-
-            return buffer;
+            return buffer_writer.Buffer;
         }
 
         public string Generate( RSAPrivateKey signingKey )
@@ -42,9 +40,7 @@ namespace BelnoRen.OAuth.Autonomous
 
             var to_encode = Constants.JoinArrays( data, signature );
 
-            var result = Convert.ToBase64String( to_encode );
-
-            return result;
+            return Convert.ToBase64String( to_encode );
         }
     }
 }

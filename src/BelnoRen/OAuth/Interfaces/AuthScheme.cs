@@ -57,7 +57,7 @@ namespace BelnoRen.OAuth.Interfaces
 		public override bool Equals( object obj )
 		{
 			AuthScheme tmp = obj as AuthScheme;
-			if ( tmp == ( AuthScheme )null )
+			if ( tmp == null )
 			{
 				return false;
 			}
@@ -80,16 +80,12 @@ namespace BelnoRen.OAuth.Interfaces
 		{
 			var reader = new ByteReader( data );
 
-			AuthScheme result = ( AuthScheme )reader.Read( Constants.AuthSchemeSize );
-
-			return result;
+			return ( AuthScheme )reader.Read( Constants.AuthSchemeSize );
 		}
 
 		public static AuthScheme GetSchemeFromToken(string data)
 		{
-			var result = GetSchemeFromToken( Convert.FromBase64String( data ) );
-
-			return result;
+			return GetSchemeFromToken( Convert.FromBase64String( data ) );
 		}
 	}
 }

@@ -90,7 +90,7 @@ namespace BelnoRen.OAuth.Serializer
 
 			for ( int i = 0 ; i < Marshal.SizeOf( tmp ) ; ++i )
 			{
-				tmp = ( long )_array[ _position++ ];
+				tmp = _array[ _position++ ];
 				tmp <<= shift;
 				shift += 8;
 

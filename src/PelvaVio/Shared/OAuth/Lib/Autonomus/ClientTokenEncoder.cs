@@ -44,9 +44,7 @@ namespace PelvaVio.Shared.OAuth.Lib.Autonomus
 			plain_buffer_writer.Write( key.Id );
 			plain_buffer_writer.Write( _expiresFrom );
 
-			var result = Convert.ToBase64String( Constants.JoinArrays( plain_buffer_writer.Buffer, encrypt_data ) );
-
-			return result;
+			return Convert.ToBase64String( Constants.JoinArrays( plain_buffer_writer.Buffer, encrypt_data ) );
 		}
 	}
 }
