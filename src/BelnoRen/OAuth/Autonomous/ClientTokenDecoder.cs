@@ -1,5 +1,6 @@
 using BelnoRen.OAuth.Interfaces;
 using BelnoRen.OAuth.Serializer;
+using PelvaVio.Shared.OAuth.Lib.Autonomus;
 using System;
 
 namespace BelnoRen.OAuth.Autonomous
@@ -31,7 +32,7 @@ namespace BelnoRen.OAuth.Autonomous
 
             _data = new byte[ data.Length - ( Constants.AuthSchemeSize + Constants.KeyIdSize + Constants.LongSize ) ];
 
-            Array.Copy( data, 14, _data, 0, _data.Length );
+            Array.Copy( data, ClientTokenEncoder.PlainBufferSize, _data, 0, _data.Length );
         }
 
         public byte Key { get { return _key; } }

@@ -33,7 +33,7 @@ namespace BelnoRen.OAuth.Autonomous
 
             _data = new byte[ data.Length - ( Constants.AuthSchemeSize + Constants.KeyIdSize + Constants.LongSize ) ];
 
-            Array.Copy( data, 14, _data, 0, _data.Length );
+            Array.Copy( data, DelegationTokenEncoder.PlainBufferSize, _data, 0, _data.Length );
         }
 
         public byte Key { get { return _key; } }
