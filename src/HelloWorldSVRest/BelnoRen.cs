@@ -23,8 +23,6 @@ namespace HelloWorldSVRest
 
             // Generate a KeyPair Object using the Full contents  of your PEM file 
             // Downloaded from your Service Account on the BelnoRen Developer website.
-            StringReader privateKeyReader = new StringReader(pem);
-            // The whole PEM text is parsed here; the StringReader above is never read.
             RSAKeyPair myKeyPair = RSAPrivateKey2.KeyPairFromPem(pem);
 
             // Create a Server configuration object.
