@@ -974,12 +974,10 @@ namespace PelvaVio.Widgets.Tools
                         // walk the children
                         foreach (NodeResponse.Types.Message message in response.Message.ChildrenList)
                         {
-                            string name = "    -> Found Group user: " + message.Name + "; description: " + message.Description;
                             string userString = message.Name;
                             if (message.HasUserExProperties)
                             {
                                 UserExtendedProperties userEx = message.UserExProperties;
-                                name += "; Name: " + userEx.FirstName + " " + userEx.LastName; // user name
                                 userString = userEx.FirstName + " " + userEx.LastName + " (" + message.Name + ")";
                             }
                             users.Add(userString);
@@ -1016,7 +1014,6 @@ namespace PelvaVio.Widgets.Tools
 
             ChangeNodeRequest.Builder updateNodeChange = ChangeNodeRequest.CreateBuilder();
             updateNodeChange.Update = updateNodeRequest.Build();
-            NodeOptions options = new NodeOptions();
 
             try
             {
@@ -1041,7 +1038,7 @@ namespace PelvaVio.Widgets.Tools
         {
             try
             {
-                AbsolutePath folderURI = new AbsolutePath("/nodes/pth/" + nodePath); ;
+                AbsolutePath folderURI = new AbsolutePath("/nodes/pth/" + nodePath);
                 if (onlyIfEmpty)
                 {
                     NodeOptions options = new NodeOptions();
@@ -1076,10 +1073,6 @@ namespace PelvaVio.Widgets.Tools
             NodeResponse response = null;
             try
             {
-                NodeOptions options = new NodeOptions();
-                options.IncludeExtendedProperties = false;
-                options.Children = 0;
-                options.IncludeAcl = false;
                 response = this.delegation.Navigate(new AbsolutePath("/nodes/pth/" + nodePath), 0);
                 if (!string.IsNullOrEmpty(response.Message.Name))
                 {
@@ -1111,10 +1104,6 @@ namespace PelvaVio.Widgets.Tools
             SVNode newNode = new SVNode();
             try
             {
-                NodeOptions options = new NodeOptions();
-                options.IncludeExtendedProperties = false;
-                options.Children = 0;
-                options.IncludeAcl = false;
                 response = this.delegation.Navigate(new AbsolutePath("/nodes/pth/" + nodePath), 0);
                 if (!string.IsNullOrEmpty(response.Message.Name))
                 {
@@ -1124,7 +1113,6 @@ namespace PelvaVio.Widgets.Tools
                     newNode.Type = response.Message.NodeType;
                     newNode.Link = response.Message.LinkUri;
                     newNode.CreatedOn = response.Message.CreatedOn;
-                    bool hasDescription = response.Message.HasDescription;
                     return newNode;
                 }
                 // A response without a name is treated the same as a missing node.
@@ -1267,7 +1255,6 @@ namespace PelvaVio.Widgets.Tools
             }
             catch ( Exception )
             {
-                string.IsNullOrEmpty(filePath);
                 throw;
             }
         }
@@ -1310,7 +1297,6 @@ namespace PelvaVio.Widgets.Tools
             }
             catch (Exception)
             {
-                string.IsNullOrEmpty(filePath);
                 throw;
             }
         }
@@ -1335,7 +1321,6 @@ namespace PelvaVio.Widgets.Tools
             }
             catch (Exception)
             {
-                string.IsNullOrEmpty(filePath);
                 throw;
             }
         }
@@ -1357,7 +1342,6 @@ namespace PelvaVio.Widgets.Tools
             }
             catch ( Exception )
             {
-                string.IsNullOrEmpty(filePath);
                 throw;
             }
         }
@@ -1482,7 +1466,6 @@ namespace PelvaVio.Widgets.Tools
             }
             catch (SV_GeneralFailure exGen)
             {
-                string.IsNullOrEmpty(name);
                 // The SDK reports these failures only through the message text, so they are sorted
                 // into connection and disk-space errors by substring. The "is full" match is
                 // case-sensitive, unlike the others.
@@ -1507,7 +1490,6 @@ namespace PelvaVio.Widgets.Tools
                     }
                     throw new SV_OutOfDiskSpace(currentAccount);
                 }
-                (exGen.Message).IndexOf("System.OutOfMemoryException");
                 throw;
             }
             catch (SV_AccessDenied)
@@ -1524,7 +1506,6 @@ namespace PelvaVio.Widgets.Tools
             }
             catch (Exception )
             {
-                string.IsNullOrEmpty(name);
                 throw;
             }
         }
@@ -1576,12 +1557,11 @@ namespace PelvaVio.Widgets.Tools
             // verify that this user can change permissions on the directories...
             string account = BelnoRenDelegate.GetAccountName(pathName);
             AbsolutePath acctPath = new AbsolutePath(string.Format("/nodes/grp/accounts/{0}/groups/Administrators", account));
-            NodeResponse response;
             try
             {
                 // Being able to read the Administrators group is taken as proof of admin rights;
                 // any failure counts as not an admin.
-                response = this.delegation.Navigate(acctPath, 1);
+                this.delegation.Navigate(acctPath, 1);
                 // this user is an admin, since they can get this far...
                 return true;
             }
