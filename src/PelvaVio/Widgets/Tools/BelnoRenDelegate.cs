@@ -335,8 +335,7 @@ namespace PelvaVio.Widgets.Tools
                 response = this.Navigate(userPath, options);
                 try
                 {
-                    UserExtendedProperties userEx = response.Message.UserExProperties;
-                    return userEx.Id;
+                    return response.Message.UserExProperties.Id;
                 }
                 catch (Exception)
                 {
@@ -1183,8 +1182,7 @@ namespace PelvaVio.Widgets.Tools
                     // or several give null.
                     if (1 == response.Message.ChildrenCount)
                     {
-                        NodeResponse.Types.Message node = response.Message.GetChildren(0);
-                        return node.Name;
+                        return response.Message.GetChildren(0).Name;
                     }
                 }
             }
@@ -1616,8 +1614,7 @@ namespace PelvaVio.Widgets.Tools
                 NodeResponse response = this.delegation.Navigate(folderURI, 0);
                 // This reports the signed-in user's own effective rights on the node, not those of
                 // any other user.
-                bool canManageSecurity = EffectivePermissionFlags.CanManageSecurity(response.Message.YourPermissions);
-                return canManageSecurity;
+                return EffectivePermissionFlags.CanManageSecurity(response.Message.YourPermissions);
             }
             catch (Exception)
             {
@@ -1630,8 +1627,7 @@ namespace PelvaVio.Widgets.Tools
             {
                 AbsolutePath folderURI = new AbsolutePath("/nodes/pth/" + destination);
                 NodeResponse response = this.delegation.Navigate(folderURI, 0);
-                bool hasPermissions = ((response.Message.YourPermissions & permissions) == permissions);
-                return hasPermissions;
+                return ((response.Message.YourPermissions & permissions) == permissions);
             }
             catch (Exception)
             {
@@ -1645,8 +1641,7 @@ namespace PelvaVio.Widgets.Tools
             {
                 AbsolutePath folderURI = new AbsolutePath("/nodes/pth/" + destination);
                 NodeResponse response = this.delegation.Navigate(folderURI, 0);
-                bool canCreateFiles = EffectivePermissionFlags.CanCreateFiles(response.Message.YourPermissions);
-                return canCreateFiles;
+                return EffectivePermissionFlags.CanCreateFiles(response.Message.YourPermissions);
             }
             catch (Exception)
             {
@@ -1660,8 +1655,7 @@ namespace PelvaVio.Widgets.Tools
             {
                 AbsolutePath folderURI = new AbsolutePath("/nodes/pth/" + destination);
                 NodeResponse response = this.delegation.Navigate(folderURI, 0);
-                bool canReadFiles = EffectivePermissionFlags.CanRead(response.Message.YourPermissions);
-                return canReadFiles;
+                return EffectivePermissionFlags.CanRead(response.Message.YourPermissions);
             }
             catch (Exception)
             {
