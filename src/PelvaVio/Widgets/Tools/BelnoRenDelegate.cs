@@ -1348,9 +1348,9 @@ namespace PelvaVio.Widgets.Tools
         {
             foreach (char bc in pathName)
             {
-                // This list must match the one in SanitizePath, so that a sanitized name always
+                // SanitizePath replaces the same characters, so that a sanitized name always
                 // passes this check.
-                if (0 <= "\\/*?:\"<>|%+".IndexOf(bc))
+                if (0 <= SV_Constants.BadPathChars.IndexOf(bc))
                 {
                     return true;
                 }
@@ -1370,7 +1370,7 @@ namespace PelvaVio.Widgets.Tools
             int convertCharIx = 0;
             foreach (char c in pathName)
             {
-                if (-1 != "\\/*?:\"<>|%+".IndexOf(c))
+                if (-1 != SV_Constants.BadPathChars.IndexOf(c))
                 {
                     conCharacRay[convertCharIx] = '_';
                 }
