@@ -656,7 +656,7 @@ namespace PelvaVio.Widgets.Tools
 
         public void AddUserToVaultGroup(string user, string vaultPath, int groupID)
         {
-            // step 1 - validate the groupID
+            // validate the groupID
             if (0 > groupID || BelnoRenDelegate.VaultGroups.Count() - 1 < groupID)
             {
                 throw new SV_Exception("Invalid Group ID: " + groupID);
@@ -1366,21 +1366,21 @@ namespace PelvaVio.Widgets.Tools
             }
             // Each character maps to exactly one output character, so the result always has the
             // input's length, with each disallowed character replaced by "_".
-            char[] conCharacRay = new char[pathName.Count()];
+            char[] sanitizedChars = new char[pathName.Count()];
             int convertCharIx = 0;
             foreach (char c in pathName)
             {
                 if (-1 != SV_Constants.BadPathChars.IndexOf(c))
                 {
-                    conCharacRay[convertCharIx] = '_';
+                    sanitizedChars[convertCharIx] = '_';
                 }
                 else
                 {
-                    conCharacRay[convertCharIx] = c;
+                    sanitizedChars[convertCharIx] = c;
                 }
                 convertCharIx++;
             }
-            return new string(conCharacRay);
+            return new string(sanitizedChars);
             
         }
 
