@@ -335,8 +335,7 @@ namespace PelvaVio.Widgets.Tools
                 response = this.Navigate(userPath, options);
                 try
                 {
-                    UserExtendedProperties userEx = response.Message.UserExProperties;
-                    return userEx.Id;
+                    return response.Message.UserExProperties.Id;
                 }
                 catch (Exception)
                 {
@@ -657,7 +656,7 @@ namespace PelvaVio.Widgets.Tools
 
         public void AddUserToVaultGroup(string user, string vaultPath, int groupID)
         {
-            // step 1 - validate the groupID
+            // validate the groupID
             if (0 > groupID || BelnoRenDelegate.VaultGroups.Count() - 1 < groupID)
             {
                 throw new SV_Exception("Invalid Group ID: " + groupID);
@@ -974,12 +973,10 @@ namespace PelvaVio.Widgets.Tools
                         // walk the children
                         foreach (NodeResponse.Types.Message message in response.Message.ChildrenList)
                         {
-                            string name = "    -> Found Group user: " + message.Name + "; description: " + message.Description;
                             string userString = message.Name;
                             if (message.HasUserExProperties)
                             {
                                 UserExtendedProperties userEx = message.UserExProperties;
-                                name += "; Name: " + userEx.FirstName + " " + userEx.LastName; // user name
                                 userString = userEx.FirstName + " " + userEx.LastName + " (" + message.Name + ")";
                             }
                             users.Add(userString);
@@ -1016,7 +1013,6 @@ namespace PelvaVio.Widgets.Tools
 
             ChangeNodeRequest.Builder updateNodeChange = ChangeNodeRequest.CreateBuilder();
             updateNodeChange.Update = updateNodeRequest.Build();
-            NodeOptions options = new NodeOptions();
 
             try
             {
@@ -1041,7 +1037,7 @@ namespace PelvaVio.Widgets.Tools
         {
             try
             {
-                AbsolutePath folderURI = new AbsolutePath("/nodes/pth/" + nodePath); ;
+                AbsolutePath folderURI = new AbsolutePath("/nodes/pth/" + nodePath);
                 if (onlyIfEmpty)
                 {
                     NodeOptions options = new NodeOptions();
@@ -1076,10 +1072,6 @@ namespace PelvaVio.Widgets.Tools
             NodeResponse response = null;
             try
             {
-                NodeOptions options = new NodeOptions();
-                options.IncludeExtendedProperties = false;
-                options.Children = 0;
-                options.IncludeAcl = false;
                 response = this.delegation.Navigate(new AbsolutePath("/nodes/pth/" + nodePath), 0);
                 if (!string.IsNullOrEmpty(response.Message.Name))
                 {
@@ -1111,10 +1103,6 @@ namespace PelvaVio.Widgets.Tools
             SVNode newNode = new SVNode();
             try
             {
-                NodeOptions options = new NodeOptions();
-                options.IncludeExtendedProperties = false;
-                options.Children = 0;
-                options.IncludeAcl = false;
                 response = this.delegation.Navigate(new AbsolutePath("/nodes/pth/" + nodePath), 0);
                 if (!string.IsNullOrEmpty(response.Message.Name))
                 {
@@ -1124,7 +1112,6 @@ namespace PelvaVio.Widgets.Tools
                     newNode.Type = response.Message.NodeType;
                     newNode.Link = response.Message.LinkUri;
                     newNode.CreatedOn = response.Message.CreatedOn;
-                    bool hasDescription = response.Message.HasDescription;
                     return newNode;
                 }
                 // A response without a name is treated the same as a missing node.
@@ -1195,8 +1182,7 @@ namespace PelvaVio.Widgets.Tools
                     // or several give null.
                     if (1 == response.Message.ChildrenCount)
                     {
-                        NodeResponse.Types.Message node = response.Message.GetChildren(0);
-                        return node.Name;
+                        return response.Message.GetChildren(0).Name;
                     }
                 }
             }
@@ -1267,7 +1253,6 @@ namespace PelvaVio.Widgets.Tools
             }
             catch ( Exception )
             {
-                string.IsNullOrEmpty(filePath);
                 throw;
             }
         }
@@ -1310,7 +1295,6 @@ namespace PelvaVio.Widgets.Tools
             }
             catch (Exception)
             {
-                string.IsNullOrEmpty(filePath);
                 throw;
             }
         }
@@ -1335,7 +1319,6 @@ namespace PelvaVio.Widgets.Tools
             }
             catch (Exception)
             {
-                string.IsNullOrEmpty(filePath);
                 throw;
             }
         }
@@ -1357,7 +1340,6 @@ namespace PelvaVio.Widgets.Tools
             }
             catch ( Exception )
             {
-                string.IsNullOrEmpty(filePath);
                 throw;
             }
         }
@@ -1366,9 +1348,9 @@ namespace PelvaVio.Widgets.Tools
         {
             foreach (char bc in pathName)
             {
-                // This list must match the one in SanitizePath, so that a sanitized name always
+                // SanitizePath replaces the same characters, so that a sanitized name always
                 // passes this check.
-                if (0 <= "\\/*?:\"<>|%+".IndexOf(bc))
+                if (0 <= SV_Constants.BadPathChars.IndexOf(bc))
                 {
                     return true;
                 }
@@ -1384,21 +1366,21 @@ namespace PelvaVio.Widgets.Tools
             }
             // Each character maps to exactly one output character, so the result always has the
             // input's length, with each disallowed character replaced by "_".
-            char[] conCharacRay = new char[pathName.Count()];
+            char[] sanitizedChars = new char[pathName.Count()];
             int convertCharIx = 0;
             foreach (char c in pathName)
             {
-                if (-1 != "\\/*?:\"<>|%+".IndexOf(c))
+                if (-1 != SV_Constants.BadPathChars.IndexOf(c))
                 {
-                    conCharacRay[convertCharIx] = '_';
+                    sanitizedChars[convertCharIx] = '_';
                 }
                 else
                 {
-                    conCharacRay[convertCharIx] = c;
+                    sanitizedChars[convertCharIx] = c;
                 }
                 convertCharIx++;
             }
-            return new string(conCharacRay);
+            return new string(sanitizedChars);
             
         }
 
@@ -1482,7 +1464,6 @@ namespace PelvaVio.Widgets.Tools
             }
             catch (SV_GeneralFailure exGen)
             {
-                string.IsNullOrEmpty(name);
                 // The SDK reports these failures only through the message text, so they are sorted
                 // into connection and disk-space errors by substring. The "is full" match is
                 // case-sensitive, unlike the others.
@@ -1507,7 +1488,6 @@ namespace PelvaVio.Widgets.Tools
                     }
                     throw new SV_OutOfDiskSpace(currentAccount);
                 }
-                (exGen.Message).IndexOf("System.OutOfMemoryException");
                 throw;
             }
             catch (SV_AccessDenied)
@@ -1524,7 +1504,6 @@ namespace PelvaVio.Widgets.Tools
             }
             catch (Exception )
             {
-                string.IsNullOrEmpty(name);
                 throw;
             }
         }
@@ -1576,12 +1555,11 @@ namespace PelvaVio.Widgets.Tools
             // verify that this user can change permissions on the directories...
             string account = BelnoRenDelegate.GetAccountName(pathName);
             AbsolutePath acctPath = new AbsolutePath(string.Format("/nodes/grp/accounts/{0}/groups/Administrators", account));
-            NodeResponse response;
             try
             {
                 // Being able to read the Administrators group is taken as proof of admin rights;
                 // any failure counts as not an admin.
-                response = this.delegation.Navigate(acctPath, 1);
+                this.delegation.Navigate(acctPath, 1);
                 // this user is an admin, since they can get this far...
                 return true;
             }
@@ -1636,8 +1614,7 @@ namespace PelvaVio.Widgets.Tools
                 NodeResponse response = this.delegation.Navigate(folderURI, 0);
                 // This reports the signed-in user's own effective rights on the node, not those of
                 // any other user.
-                bool canManageSecurity = EffectivePermissionFlags.CanManageSecurity(response.Message.YourPermissions);
-                return canManageSecurity;
+                return EffectivePermissionFlags.CanManageSecurity(response.Message.YourPermissions);
             }
             catch (Exception)
             {
@@ -1650,8 +1627,7 @@ namespace PelvaVio.Widgets.Tools
             {
                 AbsolutePath folderURI = new AbsolutePath("/nodes/pth/" + destination);
                 NodeResponse response = this.delegation.Navigate(folderURI, 0);
-                bool hasPermissions = ((response.Message.YourPermissions & permissions) == permissions);
-                return hasPermissions;
+                return ((response.Message.YourPermissions & permissions) == permissions);
             }
             catch (Exception)
             {
@@ -1665,8 +1641,7 @@ namespace PelvaVio.Widgets.Tools
             {
                 AbsolutePath folderURI = new AbsolutePath("/nodes/pth/" + destination);
                 NodeResponse response = this.delegation.Navigate(folderURI, 0);
-                bool canCreateFiles = EffectivePermissionFlags.CanCreateFiles(response.Message.YourPermissions);
-                return canCreateFiles;
+                return EffectivePermissionFlags.CanCreateFiles(response.Message.YourPermissions);
             }
             catch (Exception)
             {
@@ -1680,8 +1655,7 @@ namespace PelvaVio.Widgets.Tools
             {
                 AbsolutePath folderURI = new AbsolutePath("/nodes/pth/" + destination);
                 NodeResponse response = this.delegation.Navigate(folderURI, 0);
-                bool canReadFiles = EffectivePermissionFlags.CanRead(response.Message.YourPermissions);
-                return canReadFiles;
+                return EffectivePermissionFlags.CanRead(response.Message.YourPermissions);
             }
             catch (Exception)
             {
